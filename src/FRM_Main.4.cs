@@ -704,7 +704,7 @@ namespace ISW_8082_3Tool
 
         /// <summary>
         /// NowBtn is recorded before dispatch so that other code can tell which status-bar button
-        /// was last pressed. The receive and send buttons deliberately do nothing here.
+        /// was last pressed. The maintenance receive and send buttons deliberately do nothing here.
         /// </summary>
         private void MT_StatusBar_BTN_Click(object sender, EventArgs e)
         {
@@ -718,6 +718,10 @@ namespace ISW_8082_3Tool
                     //送受信部
                     case "BTN_Mente_Rcv":
                     case "BTN_Mente_Send":
+                        break;
+                    case "BTN_PJ_Rcv":
+                    case "BTN_PJ_Send":
+                        Data_Send();
                         break;
 
                     case "BTN_Mente_File_Slt":

@@ -156,6 +156,10 @@ namespace ISW_8082_3Tool
                         Data_Send();
                         break;
 
+                    case "BTN_EncDec_GetStats":
+                        Data_Send();
+                        break;
+
                     // All six shift and phase buttons share one highlight. Only the button just
                     // pressed stays coloured and the rest are reset to DarkGray.
                     case "BTN_HShift_Left":

@@ -854,6 +854,11 @@ namespace ISW_8082_3Tool
 						this.NowSendCmd = "VER\r";
 						this.SendCommand(this.CreateCommand(this.NowSendCmd));
 					}
+					else if (this.NowBtn == this.BTN_Set_Rcv)
+					{
+						this.NowSendCmd = "SETRECEIVE\r";
+						this.SendCommand(this.CreateCommand(this.NowSendCmd));
+					}
 					else if (this.NowBtn == this.BTN_PJ_Rcv)
 					{
 						if (this.PJNum == 0)
