@@ -12,4 +12,4 @@ unit=$!
 trap 'kill $unit 2>/dev/null; rm -f "$mem"' EXIT
 sleep 1
 echo "ISW-8082-3 stand-in ($mem, ${1:-standby}) on $port: type $port into the COM port list."
-LD_PRELOAD=$PWD/bin/serialshim.so MONO_IOMAP=all mono bin/Debug/net48/ISW_8082_3Tool.exe
+LD_PRELOAD=$PWD/bin/serialshim.so mono bin/Debug/net48/ISW_8082_3Tool.exe

@@ -261,6 +261,7 @@ namespace ISW_8082_3Tool.Tests
                 t.Get<ProgressBar>("PRG_EDID").Invalidated += (s, e) => most = Math.Max(most, t.Get<ProgressBar>("PRG_EDID").Value);
                 Assert.Equal("EDID設定送信に成功しました", t.ClickForMessage("BTN_EDID_Send"));
                 Assert.Equal("0702050A1000", u["edid"]);
+                Assert.Equal(6, most);
                 Assert.Equal(0, t.Get<ProgressBar>("PRG_EDID").Value);
                 t.ClickForMessage("BTN_EDID_Default");
                 Assert.Equal(new byte[6], t.Edid.btEDID_sel);
