@@ -1379,9 +1379,10 @@ namespace ISW_8082_3Tool
             // 
             // PNL_User_Status
             // 
+            this.PNL_User_Status.AutoSize = true;
             this.PNL_User_Status.Dock = System.Windows.Forms.DockStyle.Top;
             this.PNL_User_Status.Name = "PNL_User_Status";
-            this.PNL_User_Status.Size = new System.Drawing.Size(1032, 36);
+            this.PNL_User_Status.Size = new System.Drawing.Size(1092, 36);
             this.PNL_User_Status.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.BTN_Usr_Rcv,
             this.BTN_Usr_Send,
@@ -1571,9 +1572,10 @@ namespace ISW_8082_3Tool
             // 
             // PNL_Mente_Status
             // 
+            this.PNL_Mente_Status.AutoSize = true;
             this.PNL_Mente_Status.Dock = System.Windows.Forms.DockStyle.Top;
             this.PNL_Mente_Status.Name = "PNL_Mente_Status";
-            this.PNL_Mente_Status.Size = new System.Drawing.Size(1032, 36);
+            this.PNL_Mente_Status.Size = new System.Drawing.Size(1092, 36);
             this.PNL_Mente_Status.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.BTN_Mente_Rcv,
             this.BTN_Mente_Send,
@@ -1625,9 +1627,10 @@ namespace ISW_8082_3Tool
             // 
             // PNL_EncDec_Status
             // 
+            this.PNL_EncDec_Status.AutoSize = true;
             this.PNL_EncDec_Status.Dock = System.Windows.Forms.DockStyle.Top;
             this.PNL_EncDec_Status.Name = "PNL_EncDec_Status";
-            this.PNL_EncDec_Status.Size = new System.Drawing.Size(1032, 36);
+            this.PNL_EncDec_Status.Size = new System.Drawing.Size(1092, 36);
             this.PNL_EncDec_Status.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.BTN_EncDec_AllRcv,
             this.BTN_EncDec_AllSend,
@@ -1830,9 +1833,10 @@ namespace ISW_8082_3Tool
             // 
             // PNL_EDID_Status
             // 
+            this.PNL_EDID_Status.AutoSize = true;
             this.PNL_EDID_Status.Dock = System.Windows.Forms.DockStyle.Top;
             this.PNL_EDID_Status.Name = "PNL_EDID_Status";
-            this.PNL_EDID_Status.Size = new System.Drawing.Size(1032, 36);
+            this.PNL_EDID_Status.Size = new System.Drawing.Size(1092, 36);
             this.PNL_EDID_Status.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.BTN_EDID_Rcv,
             this.BTN_EDID_Send,
@@ -1875,9 +1879,10 @@ namespace ISW_8082_3Tool
             // 
             // PNL_Set_Status
             // 
+            this.PNL_Set_Status.AutoSize = true;
             this.PNL_Set_Status.Dock = System.Windows.Forms.DockStyle.Top;
             this.PNL_Set_Status.Name = "PNL_Set_Status";
-            this.PNL_Set_Status.Size = new System.Drawing.Size(1032, 36);
+            this.PNL_Set_Status.Size = new System.Drawing.Size(1092, 36);
             this.PNL_Set_Status.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.BTN_Set_Rcv,
             this.BTN_Set_Send,
