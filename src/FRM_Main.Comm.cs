@@ -96,7 +96,6 @@ namespace ISW_8082_3Tool
             }
             catch
             {
-                DisposeConnection();
                 MessageBox.Show("COMポートを開けませんでした\n\rポートを確認してください", "ISW-8082-3", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
