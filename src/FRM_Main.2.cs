@@ -17,10 +17,9 @@ namespace ISW_8082_3Tool
         private void UserDataSet()
         {
             // Every step below runs inside this try block, and the catch discards any exception
-            // without a message. If one step throws, every later step is skipped silently. That
-            // includes the out-of-range SelectedIndex and NumericUpDown.Value assignments further
-            // down, and also the MenteDataSet call at the end. When that happens the form is left
-            // partly updated.
+            // without a message. If one step throws, every later step is skipped silently,
+            // including the MenteDataSet call at the end. A value outside a list's items or a
+            // volume box's range does not throw: see ListIndex and the volume assignments below.
             try
             {
                 // Most buttons follow the same pattern: 0 green, 1 pink, and anything else yellow
@@ -31,39 +30,38 @@ namespace ISW_8082_3Tool
                 { BTN_Pj_use.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0); BTN_Pj_use.Text = "有り"; }
                 else
                 { BTN_Pj_use.BackColor = Color.Yellow; BTN_Pj_use.Text = "No Data"; }
-                // SelectedIndex is assigned before the colour check. The yellow branch for 8 and
-                // above is reached only when the combo box holds enough items for the assignment
-                // not to throw. The same pattern repeats for every combo box below, each with its
-                // own threshold.
-                CMB_Out1.SelectedIndex = US_Data.btPj_ctl_mode[0];  // OUT-A 制御モード
+                // SelectedIndex is assigned before the colour check. A value past the combo box's
+                // items selects nothing, and the check shows 8 and above yellow. The same pattern
+                // repeats for every combo box below, each with its own threshold.
+                CMB_Out1.SelectedIndex = ListIndex(CMB_Out1, US_Data.btPj_ctl_mode[0]);  // OUT-A 制御モード
                 if (US_Data.btPj_ctl_mode[0] == 0) CMB_Out1.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (US_Data.btPj_ctl_mode[0] >= 0x08) CMB_Out1.BackColor = Color.Yellow;
                 else CMB_Out1.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_Out2.SelectedIndex = US_Data.btPj_ctl_mode[1];  // OUT-B 制御モード
+                CMB_Out2.SelectedIndex = ListIndex(CMB_Out2, US_Data.btPj_ctl_mode[1]);  // OUT-B 制御モード
                 if (US_Data.btPj_ctl_mode[1] == 0) CMB_Out2.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (US_Data.btPj_ctl_mode[1] >= 0x08) CMB_Out2.BackColor = Color.Yellow;
                 else CMB_Out2.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_Out3.SelectedIndex = US_Data.btPj_ctl_mode[2];  // OUT-C 制御モード
+                CMB_Out3.SelectedIndex = ListIndex(CMB_Out3, US_Data.btPj_ctl_mode[2]);  // OUT-C 制御モード
                 if (US_Data.btPj_ctl_mode[2] == 0) CMB_Out3.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (US_Data.btPj_ctl_mode[2] >= 0x08) CMB_Out3.BackColor = Color.Yellow;
                 else CMB_Out3.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
                 // For the LAN combo boxes, values of 4 and above count as out of range and are
                 // shown in yellow.
-                CMB_ContLAN1.SelectedIndex = US_Data.btLAN_ctl[0];  // OUT-A LAN(TCP/Client)
+                CMB_ContLAN1.SelectedIndex = ListIndex(CMB_ContLAN1, US_Data.btLAN_ctl[0]);  // OUT-A LAN(TCP/Client)
                 if (US_Data.btLAN_ctl[0] == 0) CMB_ContLAN1.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (US_Data.btLAN_ctl[0] >= 0x04) CMB_ContLAN1.BackColor = Color.Yellow;
                 else CMB_ContLAN1.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_ContLAN2.SelectedIndex = US_Data.btLAN_ctl[1];  // OUT-B LAN(TCP/Client)
+                CMB_ContLAN2.SelectedIndex = ListIndex(CMB_ContLAN2, US_Data.btLAN_ctl[1]);  // OUT-B LAN(TCP/Client)
                 if (US_Data.btLAN_ctl[1] == 0) CMB_ContLAN2.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (US_Data.btLAN_ctl[1] >= 0x04) CMB_ContLAN2.BackColor = Color.Yellow;
                 else CMB_ContLAN2.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_ContLAN3.SelectedIndex = US_Data.btLAN_ctl[2];  // OUT-C LAN(TCP/Client)
+                CMB_ContLAN3.SelectedIndex = ListIndex(CMB_ContLAN3, US_Data.btLAN_ctl[2]);  // OUT-C LAN(TCP/Client)
                 if (US_Data.btLAN_ctl[2] == 0) CMB_ContLAN3.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (US_Data.btLAN_ctl[2] >= 0x04) CMB_ContLAN3.BackColor = Color.Yellow;
                 else CMB_ContLAN3.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
                 // The unit count uses the same threshold as the LAN entries: 0 is green, 1 to 3
                 // pink, 4 and above yellow.
-                CMB_Lansu.SelectedIndex = US_Data.btLansu;  // OUT-基数 LAN(TCP/Client)
+                CMB_Lansu.SelectedIndex = ListIndex(CMB_Lansu, US_Data.btLansu);  // OUT-基数 LAN(TCP/Client)
                 if (US_Data.btLansu == 0) CMB_Lansu.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (US_Data.btLansu >= 0x04) CMB_Lansu.BackColor = Color.Yellow;
                 else CMB_Lansu.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
@@ -98,8 +96,8 @@ namespace ISW_8082_3Tool
                     BTN_Auto_ch8.Enabled = true;
                     // The initial-channel lists are rebuilt before their SelectedIndex is set
                     // further down. In mode 0 each list holds 9 entries, so only indexes 0 to 8
-                    // are accepted. For example, a stored btIni_ch value of 10 would throw there
-                    // and end the method.
+                    // are accepted. For example, a stored btIni_ch value of 10 selects nothing
+                    // there.
                     CMB_Ini_ch.Items.Clear();
                     CMB_Ini_ch.Items.Add("OFF");
                     CMB_Ini_ch.Items.Add("HDMI-1");
@@ -314,7 +312,7 @@ namespace ISW_8082_3Tool
                 { BTN_Power_link.BackColor = Color.Yellow; BTN_Power_link.Text = "No Data"; }
                 // The OFF input-switch list has only two valid states: 0 is green, 1 pink, 2 and
                 // above yellow.
-                CMB_Off.SelectedIndex = US_Data.btOff;  // OFF時入力切替
+                CMB_Off.SelectedIndex = ListIndex(CMB_Off, US_Data.btOff);  // OFF時入力切替
                 if (US_Data.btOff == 0) CMB_Off.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (US_Data.btOff >= 0x02) CMB_Off.BackColor = Color.Yellow;
                 else CMB_Off.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
@@ -443,13 +441,13 @@ namespace ISW_8082_3Tool
                 }
                 // The initial-channel lists have no yellow case. Every nonzero value shows pink,
                 // and validity depends only on the list size built by the mode block.
-                CMB_Ini_ch.SelectedIndex = US_Data.btIni_ch[0]; // 初期入力選択
+                CMB_Ini_ch.SelectedIndex = ListIndex(CMB_Ini_ch, US_Data.btIni_ch[0]); // 初期入力選択
                 if (US_Data.btIni_ch[0] == 0) CMB_Ini_ch.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else CMB_Ini_ch.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_Ini_ch2.SelectedIndex = US_Data.btIni_ch[1];
+                CMB_Ini_ch2.SelectedIndex = ListIndex(CMB_Ini_ch2, US_Data.btIni_ch[1]);
                 if (US_Data.btIni_ch[1] == 0) CMB_Ini_ch2.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else CMB_Ini_ch2.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_Ini_ch3.SelectedIndex = US_Data.btIni_ch[2];
+                CMB_Ini_ch3.SelectedIndex = ListIndex(CMB_Ini_ch3, US_Data.btIni_ch[2]);
                 if (US_Data.btIni_ch[2] == 0) CMB_Ini_ch3.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else CMB_Ini_ch3.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
                 // External power has three valid states. Value 2 uses the orange-tinted colour
@@ -697,24 +695,23 @@ namespace ISW_8082_3Tool
                     NUD_VolumeMain3.Visible = false;
                     label386.Visible = false;
                 }
-                // NumericUpDown.Value throws ArgumentOutOfRangeException when the value lies
-                // outside Minimum and Maximum. A stored volume beyond the control range ends the
-                // method here, and the line volume for the third output has no initial-value
-                // button above.
-                NUD_VolumeMain.Value = US_Data.btVol[0, 0]; NUD_VolumeLine.Value = US_Data.btVol[0, 1];
-                NUD_VolumeMain2.Value = US_Data.btVol[1, 0]; NUD_VolumeLine2.Value = US_Data.btVol[1, 1];
-                NUD_VolumeMain3.Value = US_Data.btVol[2, 0]; NUD_VolumeLine3.Value = US_Data.btVol[2, 1];
+                // A stored volume beyond the box's Maximum is shown at the Maximum, which the box's
+                // ValueChanged handler stores back when the shown value changes. The line volume
+                // for the third output has no initial-value button above.
+                NUD_VolumeMain.Value = Math.Min(US_Data.btVol[0, 0], NUD_VolumeMain.Maximum); NUD_VolumeLine.Value = Math.Min(US_Data.btVol[0, 1], NUD_VolumeLine.Maximum);
+                NUD_VolumeMain2.Value = Math.Min(US_Data.btVol[1, 0], NUD_VolumeMain2.Maximum); NUD_VolumeLine2.Value = Math.Min(US_Data.btVol[1, 1], NUD_VolumeLine2.Maximum);
+                NUD_VolumeMain3.Value = Math.Min(US_Data.btVol[2, 0], NUD_VolumeMain3.Maximum); NUD_VolumeLine3.Value = Math.Min(US_Data.btVol[2, 1], NUD_VolumeLine3.Maximum);
                 // For volume target selection, values of 9 and above are yellow, so 0 to 8 are the
                 // accepted range.
-                CMB_Vol_Sel_1.SelectedIndex = US_Data.btVol_sel[0];     // 音量アップダウン対象
+                CMB_Vol_Sel_1.SelectedIndex = ListIndex(CMB_Vol_Sel_1, US_Data.btVol_sel[0]);     // 音量アップダウン対象
                 if (US_Data.btVol_sel[0] == 0) CMB_Vol_Sel_1.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (US_Data.btVol_sel[0] >= 0x09) CMB_Vol_Sel_1.BackColor = Color.Yellow;
                 else CMB_Vol_Sel_1.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_Vol_Sel_2.SelectedIndex = US_Data.btVol_sel[1];
+                CMB_Vol_Sel_2.SelectedIndex = ListIndex(CMB_Vol_Sel_2, US_Data.btVol_sel[1]);
                 if (US_Data.btVol_sel[1] == 0) CMB_Vol_Sel_2.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (US_Data.btVol_sel[1] >= 0x09) CMB_Vol_Sel_2.BackColor = Color.Yellow;
                 else CMB_Vol_Sel_2.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_Vol_Sel_3.SelectedIndex = US_Data.btVol_sel[2];
+                CMB_Vol_Sel_3.SelectedIndex = ListIndex(CMB_Vol_Sel_3, US_Data.btVol_sel[2]);
                 if (US_Data.btVol_sel[2] == 0) CMB_Vol_Sel_3.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (US_Data.btVol_sel[2] >= 0x09) CMB_Vol_Sel_3.BackColor = Color.Yellow;
                 else CMB_Vol_Sel_3.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
@@ -733,9 +730,8 @@ namespace ISW_8082_3Tool
                         else
                             CMB_PjCmd_Ary_Out[i, j].BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
                         // In this loop the colour is set before SelectedIndex, unlike the other
-                        // lists. An out-of-range value therefore leaves the yellow colour visible
-                        // before the throw ends the method.
-                        CMB_PjCmd_Ary_Out[i, j].SelectedIndex = US_Data.btPj_cmd[i, j];
+                        // lists.
+                        CMB_PjCmd_Ary_Out[i, j].SelectedIndex = ListIndex(CMB_PjCmd_Ary_Out[i, j], US_Data.btPj_cmd[i, j]);
                     }
                 }
                 // Values 0 to 9 each get their own caption and colour. Mode 1 clears this value to
@@ -852,9 +848,8 @@ namespace ISW_8082_3Tool
                 // earlier would make the change check never fire.
                 US_Data.LastbtAudio_out_sel = US_Data.btAudio_out_sel;
                 // The output channel index is applied on every call, not only when the output
-                // select changes. An index at or beyond the item count throws and skips the
-                // remaining steps.
-                CMB_Audio_out_ch.SelectedIndex = US_Data.btAudio_out_ch;
+                // select changes. An index at or beyond the item count selects nothing.
+                CMB_Audio_out_ch.SelectedIndex = ListIndex(CMB_Audio_out_ch, US_Data.btAudio_out_ch);
                 // For the output channel, values of 3 and above are yellow, so 0 to 2 are the
                 // accepted range.
                 if (US_Data.btAudio_out_ch == 0) CMB_Audio_out_ch.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
@@ -978,11 +973,11 @@ namespace ISW_8082_3Tool
                 { BTN_Vol_line_ch.BackColor = Color.Yellow; BTN_Vol_line_ch.Text = "No Data"; }
                 // For the wait-time lists, values of 5 and above are yellow, so 0 to 4 are the
                 // accepted range.
-                CMB_Off_Djgital.SelectedIndex = US_Data.btOff_wait[0];  // DIGITAL入力制御待ち時間
+                CMB_Off_Djgital.SelectedIndex = ListIndex(CMB_Off_Djgital, US_Data.btOff_wait[0]);  // DIGITAL入力制御待ち時間
                 if (US_Data.btOff_wait[0] == 0) CMB_Off_Djgital.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (US_Data.btOff_wait[0] >= 0x05) CMB_Off_Djgital.BackColor = Color.Yellow;
                 else CMB_Off_Djgital.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_Off_Analog.SelectedIndex = US_Data.btOff_wait[1];   // ANALOG入力制御待ち時間
+                CMB_Off_Analog.SelectedIndex = ListIndex(CMB_Off_Analog, US_Data.btOff_wait[1]);   // ANALOG入力制御待ち時間
                 if (US_Data.btOff_wait[1] == 0) CMB_Off_Analog.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (US_Data.btOff_wait[1] >= 0x05) CMB_Off_Analog.BackColor = Color.Yellow;
                 else CMB_Off_Analog.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
@@ -1000,6 +995,15 @@ namespace ISW_8082_3Tool
             catch (Exception)
             {
             }
+        }
+
+        /// <summary>
+        /// The index to select for a stored value: -1 (nothing) when the value lies past the
+        /// combo box's items, so the colour check that follows marks it instead of a throw.
+        /// </summary>
+        private static int ListIndex(ComboBox cmb, int value)
+        {
+            return (value < cmb.Items.Count) ? value : -1;
         }
     }
 }

@@ -19,7 +19,7 @@ namespace ISW_8082_3Tool
             // UserDataSet と同じく、途中で例外が出たら以降の表示は行わない
             try
             {
-                CMB_Out_size.SelectedIndex = EncDec_Data.btOut_size;  // 出力解像度
+                CMB_Out_size.SelectedIndex = ListIndex(CMB_Out_size, EncDec_Data.btOut_size);  // 出力解像度
                 if (EncDec_Data.btOut_size == 0) CMB_Out_size.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btOut_size >= 0x20) CMB_Out_size.BackColor = Color.Yellow;
                 else CMB_Out_size.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
@@ -113,43 +113,43 @@ namespace ISW_8082_3Tool
                 { BTN_HDCP_OnOff_6.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0); BTN_HDCP_OnOff_6.Text = "ON"; }
                 else
                 { BTN_HDCP_OnOff_6.BackColor = Color.Yellow; BTN_HDCP_OnOff_6.Text = "No Data"; }
-                CMB_HDCP_mask.SelectedIndex = EncDec_Data.btHDCP_mask;  // HDCPマスク
+                CMB_HDCP_mask.SelectedIndex = ListIndex(CMB_HDCP_mask, EncDec_Data.btHDCP_mask);  // HDCPマスク
                 if (EncDec_Data.btHDCP_mask == 0) CMB_HDCP_mask.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btHDCP_mask >= 0x02) CMB_HDCP_mask.BackColor = Color.Yellow;
                 else CMB_HDCP_mask.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_HDMI_av_out.SelectedIndex = EncDec_Data.btHDMI_av_out;  // HDMI音声出力
+                CMB_HDMI_av_out.SelectedIndex = ListIndex(CMB_HDMI_av_out, EncDec_Data.btHDMI_av_out);  // HDMI音声出力
                 if (EncDec_Data.btHDMI_av_out == 0) CMB_HDMI_av_out.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btHDMI_av_out >= 0x05) CMB_HDMI_av_out.BackColor = Color.Yellow;
                 else CMB_HDMI_av_out.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_SDI_out1_1.SelectedIndex = EncDec_Data.btSDI_out[0, 0];  // SDI出力
+                CMB_SDI_out1_1.SelectedIndex = ListIndex(CMB_SDI_out1_1, EncDec_Data.btSDI_out[0, 0]);  // SDI出力
                 if (EncDec_Data.btSDI_out[0, 0] == 0) CMB_SDI_out1_1.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btSDI_out[0, 0] >= 0x03) CMB_SDI_out1_1.BackColor = Color.Yellow;
                 else CMB_SDI_out1_1.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_SDI_out2_1.SelectedIndex = EncDec_Data.btSDI_out[1, 0];
+                CMB_SDI_out2_1.SelectedIndex = ListIndex(CMB_SDI_out2_1, EncDec_Data.btSDI_out[1, 0]);
                 if (EncDec_Data.btSDI_out[1, 0] == 0) CMB_SDI_out2_1.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btSDI_out[1, 0] >= 0x03) CMB_SDI_out2_1.BackColor = Color.Yellow;
                 else CMB_SDI_out2_1.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_Line_gain1.SelectedIndex = EncDec_Data.btLine_gain[0];  // LINEゲイン
+                CMB_Line_gain1.SelectedIndex = ListIndex(CMB_Line_gain1, EncDec_Data.btLine_gain[0]);  // LINEゲイン
                 if (EncDec_Data.btLine_gain[0] == 0) CMB_Line_gain1.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btLine_gain[0] >= 0x03) CMB_Line_gain1.BackColor = Color.Yellow;
                 else CMB_Line_gain1.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_Line_gain2.SelectedIndex = EncDec_Data.btLine_gain[1];
+                CMB_Line_gain2.SelectedIndex = ListIndex(CMB_Line_gain2, EncDec_Data.btLine_gain[1]);
                 if (EncDec_Data.btLine_gain[1] == 0) CMB_Line_gain2.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btLine_gain[1] >= 0x03) CMB_Line_gain2.BackColor = Color.Yellow;
                 else CMB_Line_gain2.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_btSDI_av_out1.SelectedIndex = EncDec_Data.btSDI_av_out[0];  // SDI音声出力
+                CMB_btSDI_av_out1.SelectedIndex = ListIndex(CMB_btSDI_av_out1, EncDec_Data.btSDI_av_out[0]);  // SDI音声出力
                 if (EncDec_Data.btSDI_av_out[0] == 0) CMB_btSDI_av_out1.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btSDI_av_out[0] >= 0x04) CMB_btSDI_av_out1.BackColor = Color.Yellow;
                 else CMB_btSDI_av_out1.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_btSDI_av_out2.SelectedIndex = EncDec_Data.btSDI_av_out[1];
+                CMB_btSDI_av_out2.SelectedIndex = ListIndex(CMB_btSDI_av_out2, EncDec_Data.btSDI_av_out[1]);
                 if (EncDec_Data.btSDI_av_out[1] == 0) CMB_btSDI_av_out2.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btSDI_av_out[1] >= 0x04) CMB_btSDI_av_out2.BackColor = Color.Yellow;
                 else CMB_btSDI_av_out2.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_Off_color.SelectedIndex = EncDec_Data.btOff_color;  // 無信号時の色
+                CMB_Off_color.SelectedIndex = ListIndex(CMB_Off_color, EncDec_Data.btOff_color);  // 無信号時の色
                 if (EncDec_Data.btOff_color == 0) CMB_Off_color.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btOff_color >= 0x04) CMB_Off_color.BackColor = Color.Yellow;
                 else CMB_Off_color.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_EDID_GetTime.SelectedIndex = EncDec_Data.btEDID_GetTime;  // EDID取得時間
+                CMB_EDID_GetTime.SelectedIndex = ListIndex(CMB_EDID_GetTime, EncDec_Data.btEDID_GetTime);  // EDID取得時間
                 if (EncDec_Data.btEDID_GetTime == 0) CMB_EDID_GetTime.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btEDID_GetTime >= 0x06) CMB_EDID_GetTime.BackColor = Color.Yellow;
                 else CMB_EDID_GetTime.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
@@ -191,24 +191,24 @@ namespace ISW_8082_3Tool
                 { BTN_Auto_input_size__adjust.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0); BTN_Auto_input_size__adjust.Text = "ON"; }
                 else
                 { BTN_Auto_input_size__adjust.BackColor = Color.Yellow; BTN_Auto_input_size__adjust.Text = "No Data"; }
-                CMB_Out_size_adjust.SelectedIndex = EncDec_Data.btOut_size_adjust;  // 出力解像度 固定調整
+                CMB_Out_size_adjust.SelectedIndex = ListIndex(CMB_Out_size_adjust, EncDec_Data.btOut_size_adjust);  // 出力解像度 固定調整
                 if (EncDec_Data.btOut_size_adjust == 0) CMB_Out_size_adjust.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btOut_size_adjust >= 0x20) CMB_Out_size_adjust.BackColor = Color.Yellow;
                 else CMB_Out_size_adjust.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_Slt_Input_adjust.SelectedIndex = EncDec_Data.btSlt_Input_adjust;  // エンコーダ＆デコーダ選択 固定調整
+                CMB_Slt_Input_adjust.SelectedIndex = ListIndex(CMB_Slt_Input_adjust, EncDec_Data.btSlt_Input_adjust);  // エンコーダ＆デコーダ選択 固定調整
                 if (EncDec_Data.btSlt_Input_adjust == 0) CMB_Slt_Input_adjust.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btSlt_Input_adjust >= 0x02) CMB_Slt_Input_adjust.BackColor = Color.Yellow;
                 else CMB_Slt_Input_adjust.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_Scl_size_adjust.SelectedIndex = EncDec_Data.btScl_size_adjust;  // スケール解像度 固定調整
+                CMB_Scl_size_adjust.SelectedIndex = ListIndex(CMB_Scl_size_adjust, EncDec_Data.btScl_size_adjust);  // スケール解像度 固定調整
                 if (EncDec_Data.btScl_size_adjust == 0) CMB_Scl_size_adjust.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btScl_size_adjust >= 0x10) CMB_Scl_size_adjust.BackColor = Color.Yellow;
                 else CMB_Scl_size_adjust.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_S_NO_adjust.SelectedIndex = EncDec_Data.btS_NO_adjust;  // 入力解像度 固定調整
+                CMB_S_NO_adjust.SelectedIndex = ListIndex(CMB_S_NO_adjust, EncDec_Data.btS_NO_adjust);  // 入力解像度 固定調整
                 if (EncDec_Data.btS_NO_adjust == 0) CMB_S_NO_adjust.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EncDec_Data.btS_NO_adjust >= 0x20) CMB_S_NO_adjust.BackColor = Color.Yellow;
                 else CMB_S_NO_adjust.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                NUD_VolumeM1.Value = EncDec_Data.btVol[0, 0]; NUD_VolumeM2.Value = EncDec_Data.btVol[1, 0]; NUD_VolumeM3.Value = EncDec_Data.btVol[2, 0];
-                NUD_VolumeL1.Value = EncDec_Data.btVol[0, 1]; NUD_VolumeL2.Value = EncDec_Data.btVol[1, 1];
+                NUD_VolumeM1.Value = Math.Min(EncDec_Data.btVol[0, 0], NUD_VolumeM1.Maximum); NUD_VolumeM2.Value = Math.Min(EncDec_Data.btVol[1, 0], NUD_VolumeM2.Maximum); NUD_VolumeM3.Value = Math.Min(EncDec_Data.btVol[2, 0], NUD_VolumeM3.Maximum);
+                NUD_VolumeL1.Value = Math.Min(EncDec_Data.btVol[0, 1], NUD_VolumeL1.Maximum); NUD_VolumeL2.Value = Math.Min(EncDec_Data.btVol[1, 1], NUD_VolumeL2.Maximum);
             }
             catch (Exception)
             {
@@ -223,27 +223,27 @@ namespace ISW_8082_3Tool
             // UserDataSet と同じく、途中で例外が出たら以降の表示は行わない
             try
             {
-                CMB_HDMI1_EDID.SelectedIndex = EDID_Data.btEDID_sel[0];  // HDMI-1 EDID
+                CMB_HDMI1_EDID.SelectedIndex = ListIndex(CMB_HDMI1_EDID, EDID_Data.btEDID_sel[0]);  // HDMI-1 EDID
                 if (EDID_Data.btEDID_sel[0] == 0) CMB_HDMI1_EDID.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EDID_Data.btEDID_sel[0] >= 0x11) CMB_HDMI1_EDID.BackColor = Color.Yellow;
                 else CMB_HDMI1_EDID.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_HDMI2_EDID.SelectedIndex = EDID_Data.btEDID_sel[1];  // HDMI-2 EDID
+                CMB_HDMI2_EDID.SelectedIndex = ListIndex(CMB_HDMI2_EDID, EDID_Data.btEDID_sel[1]);  // HDMI-2 EDID
                 if (EDID_Data.btEDID_sel[1] == 0) CMB_HDMI2_EDID.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EDID_Data.btEDID_sel[1] >= 0x11) CMB_HDMI2_EDID.BackColor = Color.Yellow;
                 else CMB_HDMI2_EDID.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_HDMI3_EDID.SelectedIndex = EDID_Data.btEDID_sel[2];  // HDMI-3 EDID
+                CMB_HDMI3_EDID.SelectedIndex = ListIndex(CMB_HDMI3_EDID, EDID_Data.btEDID_sel[2]);  // HDMI-3 EDID
                 if (EDID_Data.btEDID_sel[2] == 0) CMB_HDMI3_EDID.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EDID_Data.btEDID_sel[2] >= 0x11) CMB_HDMI3_EDID.BackColor = Color.Yellow;
                 else CMB_HDMI3_EDID.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_HDMI4_EDID.SelectedIndex = EDID_Data.btEDID_sel[3];  // HDMI-4 EDID
+                CMB_HDMI4_EDID.SelectedIndex = ListIndex(CMB_HDMI4_EDID, EDID_Data.btEDID_sel[3]);  // HDMI-4 EDID
                 if (EDID_Data.btEDID_sel[3] == 0) CMB_HDMI4_EDID.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EDID_Data.btEDID_sel[3] >= 0x11) CMB_HDMI4_EDID.BackColor = Color.Yellow;
                 else CMB_HDMI4_EDID.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_HDMI5_EDID.SelectedIndex = EDID_Data.btEDID_sel[4];  // HDMI-5 EDID
+                CMB_HDMI5_EDID.SelectedIndex = ListIndex(CMB_HDMI5_EDID, EDID_Data.btEDID_sel[4]);  // HDMI-5 EDID
                 if (EDID_Data.btEDID_sel[4] == 0) CMB_HDMI5_EDID.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EDID_Data.btEDID_sel[4] >= 0x11) CMB_HDMI5_EDID.BackColor = Color.Yellow;
                 else CMB_HDMI5_EDID.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_HDMI6_EDID.SelectedIndex = EDID_Data.btEDID_sel[5];  // HDMI-6 EDID
+                CMB_HDMI6_EDID.SelectedIndex = ListIndex(CMB_HDMI6_EDID, EDID_Data.btEDID_sel[5]);  // HDMI-6 EDID
                 if (EDID_Data.btEDID_sel[5] == 0) CMB_HDMI6_EDID.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (EDID_Data.btEDID_sel[5] >= 0x11) CMB_HDMI6_EDID.BackColor = Color.Yellow;
                 else CMB_HDMI6_EDID.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
@@ -305,19 +305,19 @@ namespace ISW_8082_3Tool
                 { BTN_send_232c.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0); BTN_send_232c.Text = "する"; }
                 else
                 { BTN_send_232c.BackColor = Color.Yellow; BTN_send_232c.Text = "No Data"; }
-                CMB_resolution.SelectedIndex = Set_Data.btresolution;  // 解像度
+                CMB_resolution.SelectedIndex = ListIndex(CMB_resolution, Set_Data.btresolution);  // 解像度
                 if (Set_Data.btresolution == 0) CMB_resolution.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (Set_Data.btresolution >= 0x20) CMB_resolution.BackColor = Color.Yellow;
                 else CMB_resolution.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_scaler.SelectedIndex = Set_Data.btscaler;  // スケーラーサイズ
+                CMB_scaler.SelectedIndex = ListIndex(CMB_scaler, Set_Data.btscaler);  // スケーラーサイズ
                 if (Set_Data.btscaler == 0) CMB_scaler.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (Set_Data.btscaler >= 0x10) CMB_scaler.BackColor = Color.Yellow;
                 else CMB_scaler.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_HDMI_edid_write.SelectedIndex = Set_Data.btHDMI_edid_write;  // HDMI EDID書込み
+                CMB_HDMI_edid_write.SelectedIndex = ListIndex(CMB_HDMI_edid_write, Set_Data.btHDMI_edid_write);  // HDMI EDID書込み
                 if (Set_Data.btHDMI_edid_write == 0) CMB_HDMI_edid_write.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (Set_Data.btHDMI_edid_write >= 0x08) CMB_HDMI_edid_write.BackColor = Color.Yellow;
                 else CMB_HDMI_edid_write.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
-                CMB_VGA_edid_write.SelectedIndex = Set_Data.btVGA_edid_write;  // VGA EDID書込み
+                CMB_VGA_edid_write.SelectedIndex = ListIndex(CMB_VGA_edid_write, Set_Data.btVGA_edid_write);  // VGA EDID書込み
                 if (Set_Data.btVGA_edid_write == 0) CMB_VGA_edid_write.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                 else if (Set_Data.btVGA_edid_write >= 0x08) CMB_VGA_edid_write.BackColor = Color.Yellow;
                 else CMB_VGA_edid_write.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);

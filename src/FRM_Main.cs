@@ -750,9 +750,9 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "NAME?\r")
 				{
-					// Non-NAME replies go on only when none of the first four bytes matches "NAME"
-					// at its position.
-					if (btCmd[0] != 78 && btCmd[1] != 65 && btCmd[2] != 77 && btCmd[3] != 69)
+					// A reply starting with "NAME" is passed over; every other reply, NAK included,
+					// goes on to the model check.
+					if (!(btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 77 && btCmd[3] == 69))
 					{
 						// The reply must start with the model name "ISW-8082-3". Otherwise the
 						// operator is told to check the connection and the firmware.
@@ -906,6 +906,7 @@ namespace ISW_8082_3Tool
 					}
 					else
 					{
+						flag = true;
 						text = "ISW-8082-3をオン状態にしてください";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
@@ -923,6 +924,7 @@ namespace ISW_8082_3Tool
 					}
 					else
 					{
+						flag = true;
 						text = "KEYバージョン受信に失敗しました";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
@@ -945,9 +947,9 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "TRASEND0\r" || this.NowSendCmd == "TRASEND1\r" || this.NowSendCmd == "TRASEND2\r")
 				{
-					// The payload path runs only when none of the first three bytes matches "TRA"
-					// at its position.
-					if (btCmd[0] != 84 && btCmd[1] != 82 && btCmd[2] != 65)
+					// A reply starting with "TRA" is passed over; every other reply takes the
+					// payload path.
+					if (!(btCmd[0] == 84 && btCmd[1] == 82 && btCmd[2] == 65))
 					{
 						if (btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 75)
 						{

@@ -51,12 +51,13 @@ namespace ISW_8082_3Tool.Tests
         [Fact]
         public void UserReceive_ShowsTheUnitsValuesAndVersions()
         {
+            string usr;
             using (Unit u = new Unit("on"))
             using (Tool t = new Tool(u))
             {
                 Assert.Equal("ユーザー設定受信に成功しました", t.ClickForMessage("BTN_Usr_Rcv"));
                 // one-output audio (btAudio_out_sel 1) clears both channel locks and channels
-                string usr = u["usr"];
+                usr = u["usr"];
                 Assert.Equal(usr.Substring(0, 168) + "00000000" + usr.Substring(176) + "\r", t.Call("CreateCommand_USData"));
                 Assert.Equal("有り", t.Get<Button>("BTN_Pj_use").Text);
                 Assert.Equal("HDMI-2", t.Get<ComboBox>("CMB_Ini_ch").SelectedItem);
@@ -64,6 +65,21 @@ namespace ISW_8082_3Tool.Tests
                 Assert.Equal("Ver 1.20", t.Get<Label>("LBL_Version").Text);
                 Assert.Equal("1.05", t.Get<Label>("LBL_FPGAVer").Text);
                 Assert.Equal("2.10", t.Get<Label>("LBL_KEYVer").Text);
+            }
+            // a volume past its box (0x50) shows at the top, and the settings after it still show
+            using (Unit u = new Unit("on", new[] { "usr=" + usr.Substring(0, 98) + "50" + usr.Substring(100) }))
+            using (Tool t = new Tool(u))
+            {
+                t.ClickForMessage("BTN_Usr_Rcv");
+                Assert.Equal(63, t.Get<NumericUpDown>("NUD_VolumeMain").Value);
+                Assert.Equal("有効", t.Get<Button>("BTN_Ana_oto_IN4").Text);
+            }
+            // a key version reply without its header ends the receive at once
+            using (Unit u = new Unit("on", new[] { "key=2.10" }))
+            using (Tool t = new Tool(u))
+            {
+                Assert.Equal("KEYバージョン受信に失敗しました", t.ClickForMessage("BTN_Usr_Rcv"));
+                Assert.True(t.Idle);
             }
         }
 
@@ -212,6 +228,13 @@ namespace ISW_8082_3Tool.Tests
                 Assert.Equal("バージョン取得に成功しました", t.ClickForMessage("BTN_Ver_Rcv"));
                 Assert.Equal("1.05", t.Get<Label>("LBL_FPGAVer").Text);
             }
+            // a version reply without its "FPGA" header ends the exchange at once
+            using (Unit u = new Unit("on", new[] { "fpga=1.05" }))
+            using (Tool t = new Tool(u))
+            {
+                Assert.Equal("ISW-8082-3をオン状態にしてください", t.ClickForMessage("BTN_Ver_Rcv"));
+                Assert.True(t.Idle);
+            }
         }
 
         [Fact]
@@ -299,6 +322,15 @@ namespace ISW_8082_3Tool.Tests
                 Assert.Equal("調整値全送信に成功しました", t.ClickForMessage("BTN_All_Send"));
                 Assert.Equal(u["tra"], other["tra"]);
                 Assert.Equal(u["scr"], other["scr"]);
+            }
+            // a tracking value of A0 to AF is taken like any other
+            using (Unit u = new Unit("on", new[] { "tra=" + new string('0', 10) + "9F" + new string('0', 52) }))
+            using (Tool t = new Tool(u))
+            {
+                t.Click("BTN_tracking_Up");
+                Assert.True(t.Until(() => t.Idle));
+                Assert.Equal("160", t.Get<Label>("LBL_Tra").Text);
+                Assert.Empty(t.Messages);
             }
         }
 

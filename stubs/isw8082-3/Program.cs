@@ -195,8 +195,8 @@ namespace Isw8082Stub
             {
                 case "NAME?": return Get("name");
                 case "?": return Get("version");
-                case "VER": return "FPGA " + Get("fpga");
-                case "KEY?": return "KEY " + Get("key");
+                case "VER": return Get("fpga");
+                case "KEY?": return Get("key");
                 case "USRREQ": return Get("usr");
                 case "FPGAREQ": return Get("fpgablk");
                 case "EDIDREQ": return Get("edid");
