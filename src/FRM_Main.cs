@@ -12,14 +12,14 @@ namespace ISW_8082_3Tool
 		/// <summary>
 		/// Dispatches one device reply by the command last sent (NowSendCmd); the reply is
 		/// meaningful only against that command, so NowSendCmd must be set before each SendCommand.
-		/// Chained steps keep the link open, and a reply that ends a step sets flag so the finally
-		/// block closes the link and may show a message.
+		/// Chained steps keep the link open, and a reply that ends a step sets endExchange so the
+		/// finally block closes the link and may show a message.
 		/// </summary>
 		private void AnalyzCommand(byte[] btCmd)
 		{
 			// Set when the exchange is over: the finally block then disposes the connection, stops
 			// TMR_ConnectError and resets nEDIDSETcounter.
-			bool flag = false;
+			bool endExchange = false;
 			string text = "";
 			// None means no message box; a finished exchange that leaves it None closes quietly.
 			MessageBoxIcon messageBoxIcon = MessageBoxIcon.None;
@@ -41,14 +41,14 @@ namespace ISW_8082_3Tool
 					}
 					else if (btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 75)
 					{
-						flag = true;
+						endExchange = true;
 						text = "ISW-8082-3をスタンバイ状態にしてください";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
 				}
 				else if (this.NowSendCmd == "USRSET_SEND")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						text = "ユーザー設定送信に成功しました";
@@ -109,7 +109,7 @@ namespace ISW_8082_3Tool
 						this.nEDIDSETcounter = 0;
 						this.EDID_Sending = 0;
 						base.Invoke(this.DelSet);
-						flag = true;
+						endExchange = true;
 						text = "ISW-8082-3をスタンバイ状態にしてください";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
@@ -131,16 +131,16 @@ namespace ISW_8082_3Tool
 						this.nEDIDSETcounter = 0;
 						this.EDID_Sending = 0;
 						base.Invoke(this.DelSet);
-						flag = true;
+						endExchange = true;
 						text = "ISW-8082-3をスタンバイ状態にしてください";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
 				}
 				else if (this.NowSendCmd == "EDID_SEND")
 				{
-					// The last block's reply always ends the exchange; the counter and flag are
-					// cleared even when the reply is neither ACK nor NAK.
-					flag = true;
+					// The last block's reply always ends the exchange; the counter and the EDID_Sending
+					// flag are cleared even when the reply is neither ACK nor NAK.
+					endExchange = true;
 					this.nEDIDSETcounter = 0;
 					this.EDID_Sending = 0;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
@@ -165,14 +165,14 @@ namespace ISW_8082_3Tool
 					}
 					else if (btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 75)
 					{
-						flag = true;
+						endExchange = true;
 						text = "ISW-8082-3をスタンバイ状態にしてください";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
 				}
 				else if (this.NowSendCmd == "FPGASET_SEND")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						text = "エンコーダー/デコーダー設定送信に成功しました";
@@ -190,20 +190,19 @@ namespace ISW_8082_3Tool
 					// Any reply other than NAK is taken as the settings payload.
 					if (btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 75)
 					{
-						flag = true;
+						endExchange = true;
 						text = "ISW-8082-3をスタンバイ状態にしてください";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
 					else
 					{
-						string rcv_str = this.Change2_1byte(btCmd);
-						this.SetRcvData_EncDec(rcv_str);
+						this.SetRcvData_EncDec(this.Change2_1byte(btCmd));
 						// CMB_Erace is a static code set before DelSet; each receive path writes
 						// its own value (1, 2, 3 or 4).
 						FRM_Main.CMB_Erace = 2;
 						if (this.NowBtn == this.BTN_EncDec_AllRcv)
 						{
-							flag = true;
+							endExchange = true;
 							text = "エンコーダー/デコーダー設定受信に成功しました";
 							messageBoxIcon = MessageBoxIcon.Asterisk;
 							base.Invoke(this.DelSet);
@@ -220,14 +219,14 @@ namespace ISW_8082_3Tool
 				{
 					// Stays false on NAK. Only the VGA-1 send treats that as a failure; the other
 					// buttons report success either way.
-					bool flag2 = false;
+					bool vgaReceived = false;
 					if (btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 75)
 					{
-						flag2 = false;
+						vgaReceived = false;
 					}
 					else
 					{
-						flag2 = true;
+						vgaReceived = true;
 						// Skips a 3-byte prefix and the last byte. Fixed fields: 1 digit VGA
 						// select, 1 digit auto size, 2 digits S_NO. "0112" gives 0, 1, 12.
 						string rcv_str = Encoding.ASCII.GetString(btCmd, 3, btCmd.Length - 1 - 3);
@@ -235,7 +234,7 @@ namespace ISW_8082_3Tool
 						this.EncDec_Data.btAuto_input_size_adjust = byte.Parse(rcv_str.Substring(1, 1));
 						this.EncDec_Data.btS_NO_adjust = byte.Parse(rcv_str.Substring(2, 2));
 					}
-					flag = true;
+					endExchange = true;
 					if (this.NowBtn == this.BTN_EncDec_GetStats)
 					{
 						text = "エンコーダー/デコーダー状態取得に成功しました";
@@ -248,7 +247,7 @@ namespace ISW_8082_3Tool
 					}
 					else if (this.NowBtn == this.BTN_EncDec_Vga1Send)
 					{
-						if (!flag2)
+						if (!vgaReceived)
 						{
 							text = "ISW-8082-3をオン状態にして、VGA-1,2,3を選択してください!!";
 							messageBoxIcon = MessageBoxIcon.Hand;
@@ -277,7 +276,7 @@ namespace ISW_8082_3Tool
 					}
 					else if (btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 75)
 					{
-						flag = true;
+						endExchange = true;
 						text = "ISW-8082-3をオン状態にしてください";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
@@ -291,7 +290,7 @@ namespace ISW_8082_3Tool
 					}
 					else if (btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 75)
 					{
-						flag = true;
+						endExchange = true;
 						text = "ISW-8082-3をオン状態にして、HDMI-1,2,3,4,5,6,VGA-1,2,3を選択してください!!";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
@@ -305,14 +304,14 @@ namespace ISW_8082_3Tool
 					}
 					else if (btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 75)
 					{
-						flag = true;
+						endExchange = true;
 						text = "ISW-8082-3をオン状態にして、VGA-1,2,3を選択してください!!";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
 				}
 				else if (this.NowSendCmd.IndexOf("HSHIFT") >= 0)
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						// Success ends the exchange with no message box, since these adjust
@@ -327,7 +326,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd.IndexOf("SHIFT") >= 0)
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						messageBoxIcon = MessageBoxIcon.None;
@@ -340,7 +339,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd.IndexOf("ISOU") >= 0)
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						messageBoxIcon = MessageBoxIcon.None;
@@ -353,7 +352,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd.IndexOf("TRACK") >= 0)
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						messageBoxIcon = MessageBoxIcon.None;
@@ -366,7 +365,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "HDMI\r" || this.NowSendCmd == "DVI\r")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						text = "出力フォーマットの設定送信に成功しました";
@@ -380,7 +379,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd.IndexOf("DISP ") >= 0)
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						text = "出力解像度の設定送信に成功しました";
@@ -395,7 +394,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "SCLON\r" || this.NowSendCmd == "SCLOFF\r")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						text = "スケーラー機能の設定送信に成功しました";
@@ -409,7 +408,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd.IndexOf("SCLSIZE ") >= 0)
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						text = "スケーラーサイズの設定送信に成功しました";
@@ -424,7 +423,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "ASPON\r" || this.NowSendCmd == "ASPOFF\r")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						text = "スケーラーアスペクト維持の設定送信に成功しました";
@@ -438,7 +437,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "OVER 0\r" || this.NowSendCmd == "OVER 1\r" || this.NowSendCmd == "OVER 2\r")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						text = "オーバースキャンの設定送信に成功しました";
@@ -452,7 +451,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "SCANON\r" || this.NowSendCmd == "SCANOFF\r")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						text = "入力解像度自動追従の設定送信に成功しました";
@@ -466,7 +465,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd.IndexOf("RESO ") >= 0)
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						text = "入力解像度の設定送信に成功しました";
@@ -481,25 +480,24 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "INSIZE?\r")
 				{
-					flag = true;
+					endExchange = true;
 					// Waits for the "INSIZE" header. Fixed columns after it: 1 byte format at 6, 9
 					// bytes resolution at 8, then 5, 4 and 4 bytes at 18, 24 and 29. Each field is
 					// followed by one separator byte.
 					if (btCmd[0] == 73 && btCmd[1] == 78 && btCmd[2] == 83 && btCmd[3] == 73 && btCmd[4] == 90 && btCmd[5] == 69)
 					{
-						string @string = Encoding.GetEncoding("shift_jis").GetString(btCmd, 6, 1);
-						string rcv_str = Encoding.GetEncoding("shift_jis").GetString(btCmd, 8, 9);
-						string string2 = Encoding.GetEncoding("shift_jis").GetString(btCmd, 18, 5);
-						string string3 = Encoding.GetEncoding("shift_jis").GetString(btCmd, 24, 4);
-						string string4 = Encoding.GetEncoding("shift_jis").GetString(btCmd, 29, 4);
-						this.EncDec_Data.sGetFormat = @string;
+						string format = Encoding.GetEncoding("shift_jis").GetString(btCmd, 6, 1);
+						string resolution = Encoding.GetEncoding("shift_jis").GetString(btCmd, 8, 9);
+						string get1 = Encoding.GetEncoding("shift_jis").GetString(btCmd, 18, 5);
+						string get2 = Encoding.GetEncoding("shift_jis").GetString(btCmd, 24, 4);
+						string get3 = Encoding.GetEncoding("shift_jis").GetString(btCmd, 29, 4);
+						this.EncDec_Data.sGetFormat = format;
 						// The device puts a space between width and height; "1920 1080" is stored
 						// as "1920x1080".
-						rcv_str = rcv_str.Replace(" ", "x");
-						this.EncDec_Data.sGetResolution = rcv_str;
-						this.EncDec_Data.sGet1 = string2;
-						this.EncDec_Data.sGet2 = string3;
-						this.EncDec_Data.sGet3 = string4;
+						this.EncDec_Data.sGetResolution = resolution.Replace(" ", "x");
+						this.EncDec_Data.sGet1 = get1;
+						this.EncDec_Data.sGet2 = get2;
+						this.EncDec_Data.sGet3 = get3;
 						text = "解像度取得に成功しました";
 						messageBoxIcon = MessageBoxIcon.Asterisk;
 						base.Invoke(this.DelSet);
@@ -512,7 +510,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "SCANSIZE?\r")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 83 && btCmd[1] == 67 && btCmd[2] == 65 && btCmd[3] == 78 && btCmd[4] == 83 && btCmd[5] == 73 && btCmd[6] == 90 && btCmd[7] == 69)
 					{
 						// Two characters after the "SCANSIZE " header, with the last byte dropped.
@@ -538,7 +536,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "FORMAT?\r")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 70 && btCmd[1] == 79 && btCmd[2] == 82 && btCmd[3] == 77 && btCmd[4] == 65 && btCmd[5] == 84)
 					{
 						string rcv_str = Encoding.ASCII.GetString(btCmd, 7, btCmd.Length - 1 - 7);
@@ -556,7 +554,7 @@ namespace ISW_8082_3Tool
 				else if (this.NowSendCmd == "DISP?\r")
 				{
 					FRM_Main.CMB_Erace = 3;
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 68 && btCmd[1] == 73 && btCmd[2] == 83 && btCmd[3] == 80)
 					{
 						string rcv_str = Encoding.ASCII.GetString(btCmd, 5, btCmd.Length - 1 - 5);
@@ -573,7 +571,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "SCL?\r")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 83 && btCmd[1] == 67 && btCmd[2] == 76)
 					{
 						string rcv_str = Encoding.ASCII.GetString(btCmd, 4, btCmd.Length - 1 - 4);
@@ -591,7 +589,7 @@ namespace ISW_8082_3Tool
 				else if (this.NowSendCmd == "SCLSIZE?\r")
 				{
 					FRM_Main.CMB_Erace = 3;
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 83 && btCmd[1] == 67 && btCmd[2] == 76 && btCmd[3] == 83 && btCmd[4] == 73 && btCmd[5] == 90 && btCmd[6] == 69)
 					{
 						string rcv_str = Encoding.ASCII.GetString(btCmd, 8, btCmd.Length - 1 - 8);
@@ -608,7 +606,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "ASP?\r")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 83 && btCmd[2] == 80)
 					{
 						string rcv_str = Encoding.ASCII.GetString(btCmd, 4, btCmd.Length - 1 - 4);
@@ -625,7 +623,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "OVER?\r")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 79 && btCmd[1] == 86 && btCmd[2] == 69 && btCmd[3] == 82)
 					{
 						string rcv_str = Encoding.ASCII.GetString(btCmd, 5, btCmd.Length - 1 - 5);
@@ -642,7 +640,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "SCAN?\r")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 83 && btCmd[1] == 67 && btCmd[2] == 65 && btCmd[3] == 78)
 					{
 						string rcv_str = Encoding.ASCII.GetString(btCmd, 5, btCmd.Length - 1 - 5);
@@ -660,7 +658,7 @@ namespace ISW_8082_3Tool
 				else if (this.NowSendCmd == "RESO?\r")
 				{
 					FRM_Main.CMB_Erace = 3;
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 82 && btCmd[1] == 69 && btCmd[2] == 83 && btCmd[3] == 79)
 					{
 						string rcv_str = Encoding.ASCII.GetString(btCmd, 5, btCmd.Length - 1 - 5);
@@ -677,7 +675,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "SAVE\r")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						text = "エンコーダー/デコーダー設定保存に成功しました。";
@@ -699,14 +697,14 @@ namespace ISW_8082_3Tool
 					}
 					else if (btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 75)
 					{
-						flag = true;
+						endExchange = true;
 						text = "ISW-8082-3をスタンバイ状態にしてください";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
 				}
 				else if (this.NowSendCmd == "MKRST_SEND")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						text = "プロジェクタ設定送信に成功しました";
@@ -721,29 +719,26 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd == "USRREQ\r")
 				{
-					string rcv_str2 = this.Change2_1byte(btCmd);
-					this.SetRcvData_USR(rcv_str2);
+					this.SetRcvData_USR(this.Change2_1byte(btCmd));
 					FRM_Main.CMB_Erace = 1;
-					flag = true;
+					endExchange = true;
 					text = "ユーザー設定受信に成功しました";
 					messageBoxIcon = MessageBoxIcon.Asterisk;
 					base.Invoke(this.DelSet);
 				}
 				else if (this.NowSendCmd == "EDIDREQ\r")
 				{
-					string rcv_str3 = this.Change2_1byte(btCmd);
-					this.SetRcvData_EDID(rcv_str3);
+					this.SetRcvData_EDID(this.Change2_1byte(btCmd));
 					FRM_Main.CMB_Erace = 4;
-					flag = true;
+					endExchange = true;
 					text = "EDID設定受信に成功しました";
 					messageBoxIcon = MessageBoxIcon.Asterisk;
 					base.Invoke(this.DelSet);
 				}
 				else if (this.NowSendCmd == "MKRREQ1\r" || this.NowSendCmd == "MKRREQ2\r" || this.NowSendCmd == "MKRREQ3\r" || this.NowSendCmd == "MKRREQ4\r")
 				{
-					string rcv_str4 = this.Change2_1byte(btCmd);
-					this.SetRcvData_PJ(rcv_str4);
-					flag = true;
+					this.SetRcvData_PJ(this.Change2_1byte(btCmd));
+					endExchange = true;
 					text = "プロジェクタ設定受信に成功しました";
 					messageBoxIcon = MessageBoxIcon.Asterisk;
 					base.Invoke(this.DelSet);
@@ -839,7 +834,7 @@ namespace ISW_8082_3Tool
 						}
 						else
 						{
-							flag = true;
+							endExchange = true;
 							text = "ISW-8082-3を接続してください\n\r接続が正しい場合は本体のプログラムバージョンを確認してください";
 							messageBoxIcon = MessageBoxIcon.Hand;
 						}
@@ -894,7 +889,7 @@ namespace ISW_8082_3Tool
 						}
 						else
 						{
-							flag = true;
+							endExchange = true;
 							// Here messageBoxIcon is still None, so this test always passes.
 							if (messageBoxIcon != MessageBoxIcon.Hand)
 							{
@@ -906,7 +901,7 @@ namespace ISW_8082_3Tool
 					}
 					else
 					{
-						flag = true;
+						endExchange = true;
 						text = "ISW-8082-3をオン状態にしてください";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
@@ -924,7 +919,7 @@ namespace ISW_8082_3Tool
 					}
 					else
 					{
-						flag = true;
+						endExchange = true;
 						text = "KEYバージョン受信に失敗しました";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
@@ -933,14 +928,14 @@ namespace ISW_8082_3Tool
 				{
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
-						flag = true;
+						endExchange = true;
 						text = "設定送信に成功しました";
 						messageBoxIcon = MessageBoxIcon.Asterisk;
 						base.Invoke(this.DelSet);
 					}
 					else if (btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 75)
 					{
-						flag = true;
+						endExchange = true;
 						text = "ISW-8082-3を設定できる状態にしてください";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
@@ -953,19 +948,18 @@ namespace ISW_8082_3Tool
 					{
 						if (btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 75)
 						{
-							flag = true;
+							endExchange = true;
 							text = "ISW-8082-3を設定できる状態にしてください";
 							messageBoxIcon = MessageBoxIcon.Hand;
 						}
 						else
 						{
-							string rcv_str5 = this.Change2_1byte(btCmd);
-							this.SetRcvTra_Set(rcv_str5);
-							flag = true;
+							this.SetRcvTra_Set(this.Change2_1byte(btCmd));
+							endExchange = true;
 							this.sTra = this.Set_Data.bttracking.ToString();
 							// bttra_no picks the slot; a number out of range throws and ends in
 							// the catch block.
-							this.Set_Data.trckng_kobetsu[(int)this.Set_Data.bttra_no] = this.Set_Data.bttracking;
+							this.Set_Data.trckng_kobetsu[this.Set_Data.bttra_no] = this.Set_Data.bttracking;
 							base.Invoke(this.DelSet);
 						}
 					}
@@ -977,17 +971,16 @@ namespace ISW_8082_3Tool
 					{
 						if (btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 75)
 						{
-							flag = true;
+							endExchange = true;
 							text = "ISW-8082-3を設定できる状態にしてください";
 							messageBoxIcon = MessageBoxIcon.Hand;
 						}
 						else
 						{
-							string rcv_str5 = this.Change2_1byte(btCmd);
-							this.SetRcvScr_Set(rcv_str5);
-							flag = true;
+							this.SetRcvScr_Set(this.Change2_1byte(btCmd));
+							endExchange = true;
 							this.sScr = this.Set_Data.btscreen_position.ToString();
-							this.Set_Data.scrn_pston_kobetsu[(int)this.Set_Data.btscreen_no] = this.Set_Data.btscreen_position;
+							this.Set_Data.scrn_pston_kobetsu[this.Set_Data.btscreen_no] = this.Set_Data.btscreen_position;
 							base.Invoke(this.DelSet);
 						}
 					}
@@ -998,34 +991,29 @@ namespace ISW_8082_3Tool
 					{
 						if (btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 75)
 						{
-							flag = true;
+							endExchange = true;
 							text = "ISW-8082-3を設定できる状態にしてください";
 							messageBoxIcon = MessageBoxIcon.Hand;
 						}
 						else
 						{
-							string rcv_str2 = this.Change2_1byte(btCmd);
-							this.SetRcvData_Set(rcv_str2);
+							this.SetRcvData_Set(this.Change2_1byte(btCmd));
 							FRM_Main.CMB_Erace = 1;
 							// Digits are joined with 4 first. Bytes 1, 2, 3, 4 in H4..H1 give
 							// "1234", or longer if a byte holds more than one digit.
-							this.sSDI_H = (string.Concat(new string[]
-							{
+							this.sSDI_H = string.Concat(
 								Convert.ToString(this.Set_Data.btSDI_H4),
 								Convert.ToString(this.Set_Data.btSDI_H3),
 								Convert.ToString(this.Set_Data.btSDI_H2),
-								Convert.ToString(this.Set_Data.btSDI_H1)
-							}));
-							this.sSDI_V = (string.Concat(new string[]
-							{
+								Convert.ToString(this.Set_Data.btSDI_H1));
+							this.sSDI_V = string.Concat(
 								Convert.ToString(this.Set_Data.btSDI_V4),
 								Convert.ToString(this.Set_Data.btSDI_V3),
 								Convert.ToString(this.Set_Data.btSDI_V2),
-								Convert.ToString(this.Set_Data.btSDI_V1)
-							}));
+								Convert.ToString(this.Set_Data.btSDI_V1));
 							if (this.NowBtn == this.BTN_Set_Rcv)
 							{
-								flag = true;
+								endExchange = true;
 								text = "設定受信に成功しました";
 								messageBoxIcon = MessageBoxIcon.Asterisk;
 								base.Invoke(this.DelSet);
@@ -1037,21 +1025,21 @@ namespace ISW_8082_3Tool
 				{
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
-						flag = true;
+						endExchange = true;
 						text = "調整値全送信に成功しました";
 						messageBoxIcon = MessageBoxIcon.Asterisk;
 						base.Invoke(this.DelSet);
 					}
 					else if (btCmd[0] == 78 && btCmd[1] == 65 && btCmd[2] == 75)
 					{
-						flag = true;
+						endExchange = true;
 						text = "ISW-8082-3を設定できる状態にしてください";
 						messageBoxIcon = MessageBoxIcon.Hand;
 					}
 				}
 				else if (this.NowSendCmd == "STA?\r")
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 83 && btCmd[1] == 84 && btCmd[2] == 65 && btCmd[3] == 58)
 					{
 						// Skips a 14-byte head and 4 trailing bytes. It then reads five 2-digit
@@ -1074,7 +1062,7 @@ namespace ISW_8082_3Tool
 				}
 				else if (this.NowSendCmd.IndexOf("VM1-") >= 0 || this.NowSendCmd.IndexOf("VM2-") >= 0 || this.NowSendCmd.IndexOf("VM3-") >= 0 || this.NowSendCmd.IndexOf("VL1-") >= 0 || this.NowSendCmd.IndexOf("VL2-") >= 0)
 				{
-					flag = true;
+					endExchange = true;
 					if (btCmd[0] == 65 && btCmd[1] == 67 && btCmd[2] == 75)
 					{
 						text = "音量設定送信に成功しました";
@@ -1089,7 +1077,7 @@ namespace ISW_8082_3Tool
 			}
 			catch
 			{
-				flag = true;
+				endExchange = true;
 				if (this.NowBtn == this.BTN_Usr_Send)
 				{
 					text = "ユーザー設定送信に失敗しました";
@@ -1228,7 +1216,7 @@ namespace ISW_8082_3Tool
 			}
 			finally
 			{
-				if (flag)
+				if (endExchange)
 				{
 					// Failures here are swallowed so that this receive handler never throws.
 					try
