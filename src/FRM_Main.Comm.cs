@@ -122,10 +122,10 @@ namespace ISW_8082_3Tool
             switch (NowBtn.Name)
             {
                 case "BTN_tracking_Down": return "TRASEND0\r";
-                case "button1": return "TRASEND1\r";
+                case "BTN_tracking_Default": return "TRASEND1\r";
                 case "BTN_tracking_Up": return "TRASEND2\r";
                 case "BTN_screen_position_L": return "SCRSEND0\r";
-                case "button2": return "SCRSEND1\r";
+                case "BTN_screen_position_Default": return "SCRSEND1\r";
                 case "BTN_screen_position_R": return "SCRSEND2\r";
                 case "BTN_EncDec_OutKindSend": return (EncDec_Data.btOut_format_adjust == 0) ? "HDMI\r" : "DVI\r";
                 case "BTN_EncDec_OutResoSend": return "DISP " + EncDec_Data.btOut_size_adjust.ToString("00") + "\r";

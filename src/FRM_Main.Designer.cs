@@ -68,13 +68,13 @@ namespace ISW_8082_3Tool
             this.CMB_Off = new System.Windows.Forms.ComboBox();
             this.BTN_Last_mem = new System.Windows.Forms.Button();
             this.CMB_Ini_ch = new System.Windows.Forms.ComboBox();
-            this.label11 = new System.Windows.Forms.Label();
+            this.LBL_Ini_ch = new System.Windows.Forms.Label();
             this.BTN_Last_mem2 = new System.Windows.Forms.Button();
             this.CMB_Ini_ch2 = new System.Windows.Forms.ComboBox();
-            this.label11_2 = new System.Windows.Forms.Label();
+            this.LBL_Ini_ch2 = new System.Windows.Forms.Label();
             this.BTN_Last_mem3 = new System.Windows.Forms.Button();
             this.CMB_Ini_ch3 = new System.Windows.Forms.ComboBox();
-            this.label11_3 = new System.Windows.Forms.Label();
+            this.LBL_Ini_ch3 = new System.Windows.Forms.Label();
             this.BTN_Ext_power = new System.Windows.Forms.Button();
             this.BTN_Standby_led = new System.Windows.Forms.Button();
             this.BTN_All_vol_ei = new System.Windows.Forms.Button();
@@ -94,19 +94,19 @@ namespace ISW_8082_3Tool
             this.BTN_Enc_sel_ini2 = new System.Windows.Forms.Button();
             this.BTN_Vol_ini_MAIN = new System.Windows.Forms.Button();
             this.NUD_VolumeMain = new System.Windows.Forms.NumericUpDown();
-            this.label206 = new System.Windows.Forms.Label();
+            this.LBL_VolumeMain = new System.Windows.Forms.Label();
             this.BTN_Vol_ini_LINE = new System.Windows.Forms.Button();
             this.NUD_VolumeLine = new System.Windows.Forms.NumericUpDown();
-            this.label377 = new System.Windows.Forms.Label();
+            this.LBL_VolumeLine = new System.Windows.Forms.Label();
             this.BTN_Vol_ini_MAIN2 = new System.Windows.Forms.Button();
             this.NUD_VolumeMain2 = new System.Windows.Forms.NumericUpDown();
-            this.label384 = new System.Windows.Forms.Label();
+            this.LBL_VolumeMain2 = new System.Windows.Forms.Label();
             this.BTN_Vol_ini_LINE2 = new System.Windows.Forms.Button();
             this.NUD_VolumeLine2 = new System.Windows.Forms.NumericUpDown();
-            this.label385 = new System.Windows.Forms.Label();
+            this.LBL_VolumeLine2 = new System.Windows.Forms.Label();
             this.BTN_Vol_ini_MAIN3 = new System.Windows.Forms.Button();
             this.NUD_VolumeMain3 = new System.Windows.Forms.NumericUpDown();
-            this.label386 = new System.Windows.Forms.Label();
+            this.LBL_VolumeMain3 = new System.Windows.Forms.Label();
             this.BTN_Vol_ini_LINE3 = new System.Windows.Forms.Button();
             this.NUD_VolumeLine3 = new System.Windows.Forms.NumericUpDown();
             this.CMB_Vol_Sel_1 = new System.Windows.Forms.ComboBox();
@@ -293,11 +293,11 @@ namespace ISW_8082_3Tool
             this.LBL_SDI_H = new System.Windows.Forms.Label();
             this.LBL_SDI_V = new System.Windows.Forms.Label();
             this.BTN_tracking_Down = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.BTN_tracking_Default = new System.Windows.Forms.Button();
             this.BTN_tracking_Up = new System.Windows.Forms.Button();
             this.LBL_Tra = new System.Windows.Forms.Label();
             this.BTN_screen_position_L = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.BTN_screen_position_Default = new System.Windows.Forms.Button();
             this.BTN_screen_position_R = new System.Windows.Forms.Button();
             this.LBL_Scr = new System.Windows.Forms.Label();
             this.CMB_ComPort = new System.Windows.Forms.ComboBox();
@@ -423,10 +423,10 @@ namespace ISW_8082_3Tool
             this.CMB_Ini_ch.Items.AddRange(new object[] {
             "OFF", "HDMI-1", "HDMI-2", "HDMI-3", "HDMI-4", "HDMI-5", "HDMI-6", "SDI-1", "SDI-2"});
             this.CMB_Ini_ch.SelectionChangeCommitted += new System.EventHandler(this.CMB_User1_SelectionChangeCommitted);
-            this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(170, 26);
-            this.label11.Text = "初期入力ch OUT-A";
-            this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LBL_Ini_ch.Name = "LBL_Ini_ch";
+            this.LBL_Ini_ch.Size = new System.Drawing.Size(170, 26);
+            this.LBL_Ini_ch.Text = "初期入力ch OUT-A";
+            this.LBL_Ini_ch.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.BTN_Last_mem2.Name = "BTN_Last_mem2";
             this.BTN_Last_mem2.Size = new System.Drawing.Size(150, 26);
             this.BTN_Last_mem2.Click += new System.EventHandler(this.BTN_User1_Click);
@@ -436,10 +436,10 @@ namespace ISW_8082_3Tool
             this.CMB_Ini_ch2.Items.AddRange(new object[] {
             "OFF", "HDMI-1", "HDMI-2", "HDMI-3", "HDMI-4", "HDMI-5", "HDMI-6", "SDI-1", "SDI-2"});
             this.CMB_Ini_ch2.SelectionChangeCommitted += new System.EventHandler(this.CMB_User1_SelectionChangeCommitted);
-            this.label11_2.Name = "label11_2";
-            this.label11_2.Size = new System.Drawing.Size(170, 26);
-            this.label11_2.Text = "初期入力ch OUT-B";
-            this.label11_2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LBL_Ini_ch2.Name = "LBL_Ini_ch2";
+            this.LBL_Ini_ch2.Size = new System.Drawing.Size(170, 26);
+            this.LBL_Ini_ch2.Text = "初期入力ch OUT-B";
+            this.LBL_Ini_ch2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.BTN_Last_mem3.Name = "BTN_Last_mem3";
             this.BTN_Last_mem3.Size = new System.Drawing.Size(150, 26);
             this.BTN_Last_mem3.Click += new System.EventHandler(this.BTN_User1_Click);
@@ -449,10 +449,10 @@ namespace ISW_8082_3Tool
             this.CMB_Ini_ch3.Items.AddRange(new object[] {
             "OFF", "HDMI-1", "HDMI-2", "HDMI-3", "HDMI-4", "HDMI-5", "HDMI-6", "SDI-1", "SDI-2"});
             this.CMB_Ini_ch3.SelectionChangeCommitted += new System.EventHandler(this.CMB_User1_SelectionChangeCommitted);
-            this.label11_3.Name = "label11_3";
-            this.label11_3.Size = new System.Drawing.Size(170, 26);
-            this.label11_3.Text = "初期入力ch OUT-C";
-            this.label11_3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LBL_Ini_ch3.Name = "LBL_Ini_ch3";
+            this.LBL_Ini_ch3.Size = new System.Drawing.Size(170, 26);
+            this.LBL_Ini_ch3.Text = "初期入力ch OUT-C";
+            this.LBL_Ini_ch3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.BTN_Ext_power.Name = "BTN_Ext_power";
             this.BTN_Ext_power.Size = new System.Drawing.Size(150, 26);
             this.BTN_Ext_power.Click += new System.EventHandler(this.BTN_User1_Click);
@@ -511,10 +511,10 @@ namespace ISW_8082_3Tool
             this.NUD_VolumeMain.Size = new System.Drawing.Size(150, 26);
             this.NUD_VolumeMain.Maximum = new decimal(new int[] { 63, 0, 0, 0 });
             this.NUD_VolumeMain.ValueChanged += new System.EventHandler(this.NUD_Volume_ValueChanged);
-            this.label206.Name = "label206";
-            this.label206.Size = new System.Drawing.Size(170, 26);
-            this.label206.Text = "音量MAIN OUT-A";
-            this.label206.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LBL_VolumeMain.Name = "LBL_VolumeMain";
+            this.LBL_VolumeMain.Size = new System.Drawing.Size(170, 26);
+            this.LBL_VolumeMain.Text = "音量MAIN OUT-A";
+            this.LBL_VolumeMain.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.BTN_Vol_ini_LINE.Name = "BTN_Vol_ini_LINE";
             this.BTN_Vol_ini_LINE.Size = new System.Drawing.Size(150, 26);
             this.BTN_Vol_ini_LINE.Click += new System.EventHandler(this.BTN_User1_Click);
@@ -522,10 +522,10 @@ namespace ISW_8082_3Tool
             this.NUD_VolumeLine.Size = new System.Drawing.Size(150, 26);
             this.NUD_VolumeLine.Maximum = new decimal(new int[] { 63, 0, 0, 0 });
             this.NUD_VolumeLine.ValueChanged += new System.EventHandler(this.NUD_VolumeLine_ValueChanged);
-            this.label377.Name = "label377";
-            this.label377.Size = new System.Drawing.Size(170, 26);
-            this.label377.Text = "音量LINE OUT-A";
-            this.label377.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LBL_VolumeLine.Name = "LBL_VolumeLine";
+            this.LBL_VolumeLine.Size = new System.Drawing.Size(170, 26);
+            this.LBL_VolumeLine.Text = "音量LINE OUT-A";
+            this.LBL_VolumeLine.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.BTN_Vol_ini_MAIN2.Name = "BTN_Vol_ini_MAIN2";
             this.BTN_Vol_ini_MAIN2.Size = new System.Drawing.Size(150, 26);
             this.BTN_Vol_ini_MAIN2.Click += new System.EventHandler(this.BTN_User1_Click);
@@ -533,10 +533,10 @@ namespace ISW_8082_3Tool
             this.NUD_VolumeMain2.Size = new System.Drawing.Size(150, 26);
             this.NUD_VolumeMain2.Maximum = new decimal(new int[] { 63, 0, 0, 0 });
             this.NUD_VolumeMain2.ValueChanged += new System.EventHandler(this.NUD_VolumeMain2_ValueChanged);
-            this.label384.Name = "label384";
-            this.label384.Size = new System.Drawing.Size(170, 26);
-            this.label384.Text = "音量MAIN OUT-B";
-            this.label384.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LBL_VolumeMain2.Name = "LBL_VolumeMain2";
+            this.LBL_VolumeMain2.Size = new System.Drawing.Size(170, 26);
+            this.LBL_VolumeMain2.Text = "音量MAIN OUT-B";
+            this.LBL_VolumeMain2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.BTN_Vol_ini_LINE2.Name = "BTN_Vol_ini_LINE2";
             this.BTN_Vol_ini_LINE2.Size = new System.Drawing.Size(150, 26);
             this.BTN_Vol_ini_LINE2.Click += new System.EventHandler(this.BTN_User1_Click);
@@ -544,10 +544,10 @@ namespace ISW_8082_3Tool
             this.NUD_VolumeLine2.Size = new System.Drawing.Size(150, 26);
             this.NUD_VolumeLine2.Maximum = new decimal(new int[] { 63, 0, 0, 0 });
             this.NUD_VolumeLine2.ValueChanged += new System.EventHandler(this.NUD_VolumeLine2_ValueChanged);
-            this.label385.Name = "label385";
-            this.label385.Size = new System.Drawing.Size(170, 26);
-            this.label385.Text = "音量LINE OUT-B";
-            this.label385.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LBL_VolumeLine2.Name = "LBL_VolumeLine2";
+            this.LBL_VolumeLine2.Size = new System.Drawing.Size(170, 26);
+            this.LBL_VolumeLine2.Text = "音量LINE OUT-B";
+            this.LBL_VolumeLine2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.BTN_Vol_ini_MAIN3.Name = "BTN_Vol_ini_MAIN3";
             this.BTN_Vol_ini_MAIN3.Size = new System.Drawing.Size(150, 26);
             this.BTN_Vol_ini_MAIN3.Click += new System.EventHandler(this.BTN_User1_Click);
@@ -555,10 +555,10 @@ namespace ISW_8082_3Tool
             this.NUD_VolumeMain3.Size = new System.Drawing.Size(150, 26);
             this.NUD_VolumeMain3.Maximum = new decimal(new int[] { 63, 0, 0, 0 });
             this.NUD_VolumeMain3.ValueChanged += new System.EventHandler(this.NUD_VolumeMain3_ValueChanged);
-            this.label386.Name = "label386";
-            this.label386.Size = new System.Drawing.Size(170, 26);
-            this.label386.Text = "音量MAIN OUT-C";
-            this.label386.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LBL_VolumeMain3.Name = "LBL_VolumeMain3";
+            this.LBL_VolumeMain3.Size = new System.Drawing.Size(170, 26);
+            this.LBL_VolumeMain3.Text = "音量MAIN OUT-C";
+            this.LBL_VolumeMain3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.BTN_Vol_ini_LINE3.Name = "BTN_Vol_ini_LINE3";
             this.BTN_Vol_ini_LINE3.Size = new System.Drawing.Size(150, 26);
             this.BTN_Vol_ini_LINE3.Click += new System.EventHandler(this.BTN_User1_Click);
@@ -1321,11 +1321,11 @@ namespace ISW_8082_3Tool
             this.BTN_tracking_Down.Text = "－";
             this.BTN_tracking_Down.BackColor = System.Drawing.Color.DarkGray;
             this.BTN_tracking_Down.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(48, 26);
-            this.button1.Text = "標準";
-            this.button1.BackColor = System.Drawing.Color.DarkGray;
-            this.button1.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
+            this.BTN_tracking_Default.Name = "BTN_tracking_Default";
+            this.BTN_tracking_Default.Size = new System.Drawing.Size(48, 26);
+            this.BTN_tracking_Default.Text = "標準";
+            this.BTN_tracking_Default.BackColor = System.Drawing.Color.DarkGray;
+            this.BTN_tracking_Default.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
             this.BTN_tracking_Up.Name = "BTN_tracking_Up";
             this.BTN_tracking_Up.Size = new System.Drawing.Size(48, 26);
             this.BTN_tracking_Up.Text = "＋";
@@ -1340,11 +1340,11 @@ namespace ISW_8082_3Tool
             this.BTN_screen_position_L.Text = "◀";
             this.BTN_screen_position_L.BackColor = System.Drawing.Color.DarkGray;
             this.BTN_screen_position_L.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(48, 26);
-            this.button2.Text = "標準";
-            this.button2.BackColor = System.Drawing.Color.DarkGray;
-            this.button2.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
+            this.BTN_screen_position_Default.Name = "BTN_screen_position_Default";
+            this.BTN_screen_position_Default.Size = new System.Drawing.Size(48, 26);
+            this.BTN_screen_position_Default.Text = "標準";
+            this.BTN_screen_position_Default.BackColor = System.Drawing.Color.DarkGray;
+            this.BTN_screen_position_Default.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
             this.BTN_screen_position_R.Name = "BTN_screen_position_R";
             this.BTN_screen_position_R.Size = new System.Drawing.Size(48, 26);
             this.BTN_screen_position_R.Text = "▶";
@@ -1438,15 +1438,15 @@ namespace ISW_8082_3Tool
             this.CMB_Off,
             Caption("初期入力選択 OUT-A"),
             this.BTN_Last_mem,
-            this.label11,
+            this.LBL_Ini_ch,
             this.CMB_Ini_ch,
             Caption("初期入力選択 OUT-B"),
             this.BTN_Last_mem2,
-            this.label11_2,
+            this.LBL_Ini_ch2,
             this.CMB_Ini_ch2,
             Caption("初期入力選択 OUT-C"),
             this.BTN_Last_mem3,
-            this.label11_3,
+            this.LBL_Ini_ch3,
             this.CMB_Ini_ch3,
             Caption("外部制御電源"),
             this.BTN_Ext_power,
@@ -1484,23 +1484,23 @@ namespace ISW_8082_3Tool
             this.BTN_Enc_sel_ini2,
             Caption("音量初期値MAIN OUT-A"),
             this.BTN_Vol_ini_MAIN,
-            this.label206,
+            this.LBL_VolumeMain,
             this.NUD_VolumeMain,
             Caption("音量初期値LINE OUT-A"),
             this.BTN_Vol_ini_LINE,
-            this.label377,
+            this.LBL_VolumeLine,
             this.NUD_VolumeLine,
             Caption("音量初期値MAIN OUT-B"),
             this.BTN_Vol_ini_MAIN2,
-            this.label384,
+            this.LBL_VolumeMain2,
             this.NUD_VolumeMain2,
             Caption("音量初期値LINE OUT-B"),
             this.BTN_Vol_ini_LINE2,
-            this.label385,
+            this.LBL_VolumeLine2,
             this.NUD_VolumeLine2,
             Caption("音量初期値MAIN OUT-C"),
             this.BTN_Vol_ini_MAIN3,
-            this.label386,
+            this.LBL_VolumeMain3,
             this.NUD_VolumeMain3,
             Caption("音量初期値LINE OUT-C"),
             this.BTN_Vol_ini_LINE3,
@@ -1925,12 +1925,12 @@ namespace ISW_8082_3Tool
             this.LBL_SDI_V,
             Caption("トラッキング"),
             this.BTN_tracking_Down,
-            this.button1,
+            this.BTN_tracking_Default,
             this.BTN_tracking_Up,
             this.LBL_Tra,
             Caption("画面位置シフト"),
             this.BTN_screen_position_L,
-            this.button2,
+            this.BTN_screen_position_Default,
             this.BTN_screen_position_R,
             this.LBL_Scr});
             this.PNL_Set.SetFlowBreak(this.LBL_SDI_V, true);
@@ -2024,11 +2024,11 @@ namespace ISW_8082_3Tool
         private System.Windows.Forms.Button BTN_Option_link2;
         private System.Windows.Forms.Button BTN_Key_lock;
         private System.Windows.Forms.Button BTN_Last_mem;
-        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label LBL_Ini_ch;
         private System.Windows.Forms.Button BTN_Last_mem2;
-        private System.Windows.Forms.Label label11_2;
+        private System.Windows.Forms.Label LBL_Ini_ch2;
         private System.Windows.Forms.Button BTN_Last_mem3;
-        private System.Windows.Forms.Label label11_3;
+        private System.Windows.Forms.Label LBL_Ini_ch3;
         private System.Windows.Forms.Button BTN_Ext_power;
         private System.Windows.Forms.Button BTN_Standby_led;
         private System.Windows.Forms.Button BTN_All_vol_ei;
@@ -2048,19 +2048,19 @@ namespace ISW_8082_3Tool
         private System.Windows.Forms.Button BTN_Enc_sel_ini2;
         private System.Windows.Forms.Button BTN_Vol_ini_MAIN;
         private System.Windows.Forms.NumericUpDown NUD_VolumeMain;
-        private System.Windows.Forms.Label label206;
+        private System.Windows.Forms.Label LBL_VolumeMain;
         private System.Windows.Forms.Button BTN_Vol_ini_LINE;
         private System.Windows.Forms.NumericUpDown NUD_VolumeLine;
-        private System.Windows.Forms.Label label377;
+        private System.Windows.Forms.Label LBL_VolumeLine;
         private System.Windows.Forms.Button BTN_Vol_ini_MAIN2;
         private System.Windows.Forms.NumericUpDown NUD_VolumeMain2;
-        private System.Windows.Forms.Label label384;
+        private System.Windows.Forms.Label LBL_VolumeMain2;
         private System.Windows.Forms.Button BTN_Vol_ini_LINE2;
         private System.Windows.Forms.NumericUpDown NUD_VolumeLine2;
-        private System.Windows.Forms.Label label385;
+        private System.Windows.Forms.Label LBL_VolumeLine2;
         private System.Windows.Forms.Button BTN_Vol_ini_MAIN3;
         private System.Windows.Forms.NumericUpDown NUD_VolumeMain3;
-        private System.Windows.Forms.Label label386;
+        private System.Windows.Forms.Label LBL_VolumeMain3;
         private System.Windows.Forms.Button BTN_Vol_ini_LINE3;
         private System.Windows.Forms.NumericUpDown NUD_VolumeLine3;
         private System.Windows.Forms.Button BTN_Ch_link;

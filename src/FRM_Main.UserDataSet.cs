@@ -133,7 +133,7 @@ namespace ISW_8082_3Tool
                     // enabled in every mode.
                     BTN_Last_mem2.Enabled = true;
                     CMB_Ini_ch2.Enabled = true;
-                    label11_2.Enabled = true;
+                    LBL_Ini_ch2.Enabled = true;
                     BTN_Vol_ini_MAIN2.Enabled = true;
                     BTN_Vol_ini_LINE2.Enabled = true;
                     NUD_VolumeMain2.Enabled = true;
@@ -223,7 +223,7 @@ namespace ISW_8082_3Tool
                     US_Data.btLast_mem[1] = 0;
                     CMB_Ini_ch2.Enabled = false;
                     US_Data.btIni_ch[1] = 0;
-                    label11_2.Enabled = false;
+                    LBL_Ini_ch2.Enabled = false;
                     BTN_Vol_ini_MAIN2.Enabled = false;
                     // These are cleared before the volume-initial display below, so in mode 1 the
                     // second output's volume boxes are hidden as well as disabled.
@@ -267,7 +267,7 @@ namespace ISW_8082_3Tool
                     BTN_Auto_ch8.Enabled = true;
                     BTN_Last_mem2.Enabled = true;
                     CMB_Ini_ch2.Enabled = true;
-                    label11_2.Enabled = true;
+                    LBL_Ini_ch2.Enabled = true;
                     BTN_Vol_ini_MAIN2.Enabled = true;
                     BTN_Vol_ini_LINE2.Enabled = true;
                     NUD_VolumeMain2.Enabled = true;
@@ -378,21 +378,21 @@ namespace ISW_8082_3Tool
                     BTN_Last_mem.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                     BTN_Last_mem.Text = "ラストメモリー";
                     CMB_Ini_ch.Visible = false;
-                    label11.Visible = false;
+                    LBL_Ini_ch.Visible = false;
                 }
                 else if (US_Data.btLast_mem[0] == 1) // 0:ラストメモリー 1:指定ch
                 {
                     BTN_Last_mem.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
                     BTN_Last_mem.Text = "指定CH";
                     CMB_Ini_ch.Visible = true;
-                    label11.Visible = true;
+                    LBL_Ini_ch.Visible = true;
                 }
                 else
                 {
                     BTN_Last_mem.BackColor = Color.Yellow;
                     BTN_Last_mem.Text = "No Data";
                     CMB_Ini_ch.Visible = false;
-                    label11.Visible = false;
+                    LBL_Ini_ch.Visible = false;
                 }
                 // For the second output, mode 1 has already forced this value to 0, so the list
                 // stays hidden in that mode.
@@ -401,21 +401,21 @@ namespace ISW_8082_3Tool
                     BTN_Last_mem2.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                     BTN_Last_mem2.Text = "ラストメモリー";
                     CMB_Ini_ch2.Visible = false;
-                    label11_2.Visible = false;
+                    LBL_Ini_ch2.Visible = false;
                 }
                 else if (US_Data.btLast_mem[1] == 1) // 0:ラストメモリー 1:指定ch
                 {
                     BTN_Last_mem2.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
                     BTN_Last_mem2.Text = "指定CH";
                     CMB_Ini_ch2.Visible = true;
-                    label11_2.Visible = true;
+                    LBL_Ini_ch2.Visible = true;
                 }
                 else
                 {
                     BTN_Last_mem2.BackColor = Color.Yellow;
                     BTN_Last_mem2.Text = "No Data";
                     CMB_Ini_ch2.Visible = false;
-                    label11_2.Visible = false;
+                    LBL_Ini_ch2.Visible = false;
                 }
                 // The third output's last-memory value is never cleared by the operating mode.
                 if (US_Data.btLast_mem[2] == 0) // 初期入力選択
@@ -423,21 +423,21 @@ namespace ISW_8082_3Tool
                     BTN_Last_mem3.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                     BTN_Last_mem3.Text = "ラストメモリー";
                     CMB_Ini_ch3.Visible = false;
-                    label11_3.Visible = false;
+                    LBL_Ini_ch3.Visible = false;
                 }
                 else if (US_Data.btLast_mem[2] == 1) // 0:ラストメモリー 1:指定ch
                 {
                     BTN_Last_mem3.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
                     BTN_Last_mem3.Text = "指定CH";
                     CMB_Ini_ch3.Visible = true;
-                    label11_3.Visible = true;
+                    LBL_Ini_ch3.Visible = true;
                 }
                 else
                 {
                     BTN_Last_mem3.BackColor = Color.Yellow;
                     BTN_Last_mem3.Text = "No Data";
                     CMB_Ini_ch3.Visible = false;
-                    label11_3.Visible = false;
+                    LBL_Ini_ch3.Visible = false;
                 }
                 // The initial-channel lists have no yellow case. Every nonzero value shows pink,
                 // and validity depends only on the list size built by the mode block.
@@ -595,105 +595,105 @@ namespace ISW_8082_3Tool
                     BTN_Vol_ini_MAIN.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                     BTN_Vol_ini_MAIN.Text = "ラストメモリー";
                     NUD_VolumeMain.Visible = false;
-                    label206.Visible = false;
+                    LBL_VolumeMain.Visible = false;
                 }
                 else if (US_Data.btVol_ini[0, 0] == 1) // 0:ラストメモリー 1:指定値
                 {
                     BTN_Vol_ini_MAIN.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
                     BTN_Vol_ini_MAIN.Text = "指定値";
                     NUD_VolumeMain.Visible = true;
-                    label206.Visible = true;
+                    LBL_VolumeMain.Visible = true;
                 }
                 else
                 {
                     BTN_Vol_ini_MAIN.BackColor = Color.Yellow;
                     BTN_Vol_ini_MAIN.Text = "No Data";
                     NUD_VolumeMain.Visible = false;
-                    label206.Visible = false;
+                    LBL_VolumeMain.Visible = false;
                 }
                 if (US_Data.btVol_ini[0, 1] == 0) // 音量初期値LINE0:ラストメモリー 1:指定値
                 {
                     BTN_Vol_ini_LINE.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                     BTN_Vol_ini_LINE.Text = "ラストメモリー";
                     NUD_VolumeLine.Visible = false;
-                    label377.Visible = false;
+                    LBL_VolumeLine.Visible = false;
                 }
                 else if (US_Data.btVol_ini[0, 1] == 1)
                 {
                     BTN_Vol_ini_LINE.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
                     BTN_Vol_ini_LINE.Text = "指定値";
                     NUD_VolumeLine.Visible = true;
-                    label377.Visible = true;
+                    LBL_VolumeLine.Visible = true;
                 }
                 else
                 {
                     BTN_Vol_ini_LINE.BackColor = Color.Yellow;
                     BTN_Vol_ini_LINE.Text = "No Data";
                     NUD_VolumeLine.Visible = false;
-                    label377.Visible = false;
+                    LBL_VolumeLine.Visible = false;
                 }
                 if (US_Data.btVol_ini[1, 0] == 0) // 音量初期値MAIN
                 {
                     BTN_Vol_ini_MAIN2.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                     BTN_Vol_ini_MAIN2.Text = "ラストメモリー";
                     NUD_VolumeMain2.Visible = false;
-                    label384.Visible = false;
+                    LBL_VolumeMain2.Visible = false;
                 }
                 else if (US_Data.btVol_ini[1, 0] == 1) // 0:ラストメモリー 1:指定値
                 {
                     BTN_Vol_ini_MAIN2.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
                     BTN_Vol_ini_MAIN2.Text = "指定値";
                     NUD_VolumeMain2.Visible = true;
-                    label384.Visible = true;
+                    LBL_VolumeMain2.Visible = true;
                 }
                 else
                 {
                     BTN_Vol_ini_MAIN2.BackColor = Color.Yellow;
                     BTN_Vol_ini_MAIN2.Text = "No Data";
                     NUD_VolumeMain2.Visible = false;
-                    label384.Visible = false;
+                    LBL_VolumeMain2.Visible = false;
                 }
                 if (US_Data.btVol_ini[1, 1] == 0) // 音量初期値LINE0:ラストメモリー 1:指定値
                 {
                     BTN_Vol_ini_LINE2.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                     BTN_Vol_ini_LINE2.Text = "ラストメモリー";
                     NUD_VolumeLine2.Visible = false;
-                    label385.Visible = false;
+                    LBL_VolumeLine2.Visible = false;
                 }
                 else if (US_Data.btVol_ini[1, 1] == 1)
                 {
                     BTN_Vol_ini_LINE2.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
                     BTN_Vol_ini_LINE2.Text = "指定値";
                     NUD_VolumeLine2.Visible = true;
-                    label385.Visible = true;
+                    LBL_VolumeLine2.Visible = true;
                 }
                 else
                 {
                     BTN_Vol_ini_LINE2.BackColor = Color.Yellow;
                     BTN_Vol_ini_LINE2.Text = "No Data";
                     NUD_VolumeLine2.Visible = false;
-                    label385.Visible = false;
+                    LBL_VolumeLine2.Visible = false;
                 }
                 if (US_Data.btVol_ini[2, 0] == 0) // 音量初期値MAIN
                 {
                     BTN_Vol_ini_MAIN3.BackColor = Color.FromArgb(0xC0, 0xFF, 0xC0);
                     BTN_Vol_ini_MAIN3.Text = "ラストメモリー";
                     NUD_VolumeMain3.Visible = false;
-                    label386.Visible = false;
+                    LBL_VolumeMain3.Visible = false;
                 }
                 else if (US_Data.btVol_ini[2, 0] == 1) // 0:ラストメモリー 1:指定値
                 {
                     BTN_Vol_ini_MAIN3.BackColor = Color.FromArgb(0xFF, 0xC0, 0xC0);
                     BTN_Vol_ini_MAIN3.Text = "指定値";
                     NUD_VolumeMain3.Visible = true;
-                    label386.Visible = true;
+                    LBL_VolumeMain3.Visible = true;
                 }
                 else
                 {
                     BTN_Vol_ini_MAIN3.BackColor = Color.Yellow;
                     BTN_Vol_ini_MAIN3.Text = "No Data";
                     NUD_VolumeMain3.Visible = false;
-                    label386.Visible = false;
+                    LBL_VolumeMain3.Visible = false;
                 }
                 // A stored volume beyond the box's Maximum is shown at the Maximum, which the box's
                 // ValueChanged handler stores back when the shown value changes. The line volume

@@ -29,8 +29,8 @@ namespace ISW_8082_3Tool
         private Button NowBtn;
         private ComboBox[,] CMB_PjCmd_Ary_Out;
         private ComboBox CMB_Audio_out_ch;
-        private Button button2;
-        private Button button1;
+        private Button BTN_screen_position_Default;
+        private Button BTN_tracking_Default;
         private Button BTN_tracking_Down;
         private Button BTN_tracking_Up;
         private Button BTN_screen_position_R;
@@ -240,7 +240,7 @@ namespace ISW_8082_3Tool
                         }
                         break;
 
-                    case "button1":
+                    case "BTN_tracking_Default":
                         //エンコード送信
                         if (TMR_Light.Enabled != true)
                         {
@@ -276,7 +276,7 @@ namespace ISW_8082_3Tool
                         }
                         break;
 
-                    case "button2":
+                    case "BTN_screen_position_Default":
                         //エンコード送信
                         if (TMR_Light.Enabled != true)
                         {
