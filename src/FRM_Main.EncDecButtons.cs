@@ -15,16 +15,15 @@ namespace ISW_8082_3Tool
         /// renaming a button in the designer silently drops it out of the switch and the click does
         /// nothing.
         /// </summary>
-        private void EncDecAdjust_SettingSendBTN_Click(object sender, System.EventArgs e)
+        private void EncDecAdjust_SettingSendBTN_Click(object sender, EventArgs e)
         {
-            Button btn = (System.Windows.Forms.Button)sender;
+            Button btn = (Button)sender;
             // NowBtn is assigned before any validation, so it holds the clicked button even when
             // the send is blocked below.
             NowBtn = btn;
-            string n = btn.Name.ToString();
             try
             {
-                switch (n)
+                switch (btn.Name)
                 {
                     case "BTN_EncDec_OutResoSend":
                         // Output size codes 0-17, 25 and 27 are the only ones that pass; 18-24,
@@ -34,7 +33,7 @@ namespace ISW_8082_3Tool
                             || ((EncDec_Data.btOut_size_adjust >= 18) && (EncDec_Data.btOut_size_adjust <= 24))
                             || (EncDec_Data.btOut_size_adjust == 26)
                             || ((EncDec_Data.btOut_size_adjust >= 28) && (EncDec_Data.btOut_size_adjust <= 31)))
-                            if ((System.Windows.Forms.MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                            if (MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                             {
                                 // The box offers only OK, so whenever the outer condition holds
                                 // this break always runs and leaves the switch before Data_Send.
@@ -51,7 +50,7 @@ namespace ISW_8082_3Tool
                         // Each limit below is the first value treated as unset for that item. For
                         // example, with a limit of 2, only 0 and 1 are sent.
                         if (EncDec_Data.btOut_format_adjust >= 2)
-                            if ((System.Windows.Forms.MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                            if (MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                             {
                                 break;
                             }
@@ -60,7 +59,7 @@ namespace ISW_8082_3Tool
 
                     case "BTN_EncDec_OverScanSend":
                         if (EncDec_Data.btOver_scan_adjust >= 3)
-                            if ((System.Windows.Forms.MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                            if (MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                             {
                                 break;
                             }
@@ -69,7 +68,7 @@ namespace ISW_8082_3Tool
 
                     case "BTN_EncDec_SclAdjustSend":
                         if (EncDec_Data.btScling_adjust >= 2)
-                            if ((System.Windows.Forms.MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                            if (MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                             {
                                 break;
                             }
@@ -78,7 +77,7 @@ namespace ISW_8082_3Tool
 
                     case "BTN_EncDec_SclSizeSend":
                         if (EncDec_Data.btScl_size_adjust >= 16)
-                            if ((System.Windows.Forms.MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                            if (MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                             {
                                 break;
                             }
@@ -87,7 +86,7 @@ namespace ISW_8082_3Tool
 
                     case "BTN_EncDec_SclAspctSend":
                         if (EncDec_Data.btScl_aspct_adjust >= 2)
-                            if ((System.Windows.Forms.MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                            if (MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                             {
                                 break;
                             }
@@ -96,7 +95,7 @@ namespace ISW_8082_3Tool
 
                     case "BTN_EncDec_InputAutoSend":
                         if (EncDec_Data.btAuto_input_size_adjust >= 2)
-                            if ((System.Windows.Forms.MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                            if (MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                             {
                                 break;
                             }
@@ -107,7 +106,7 @@ namespace ISW_8082_3Tool
                         // The input size number has a single upper bound with no gaps, unlike the
                         // output size check above.
                         if (EncDec_Data.btS_NO_adjust >= 32)
-                            if ((System.Windows.Forms.MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                            if (MessageBox.Show("送信項目が未設定です。\n送信するには項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                             {
                                 break;
                             }
@@ -172,15 +171,15 @@ namespace ISW_8082_3Tool
                         // afterwards. Toggling Enabled restarts its interval, so repeated presses
                         // each get a full period.
                         TMR_Light.Enabled = false;
-                        BTN_HShift_Left.BackColor = System.Drawing.Color.DarkGray;
-                        BTN_HShift_Default.BackColor = System.Drawing.Color.DarkGray;
-                        BTN_HShift_Right.BackColor = System.Drawing.Color.DarkGray;
-                        BTN_Phase_Minus.BackColor = System.Drawing.Color.DarkGray;
-                        BTN_Phase_Default.BackColor = System.Drawing.Color.DarkGray;
-                        BTN_Phase_Plus.BackColor = System.Drawing.Color.DarkGray;
+                        BTN_HShift_Left.BackColor = Color.DarkGray;
+                        BTN_HShift_Default.BackColor = Color.DarkGray;
+                        BTN_HShift_Right.BackColor = Color.DarkGray;
+                        BTN_Phase_Minus.BackColor = Color.DarkGray;
+                        BTN_Phase_Default.BackColor = Color.DarkGray;
+                        BTN_Phase_Plus.BackColor = Color.DarkGray;
                         // BtnNow is kept separate from NowBtn, so the timer side can refer to the
                         // highlighted button.
-                        BtnNow = ((System.Windows.Forms.Button)(sender));
+                        BtnNow = btn;
                         BtnNow.BackColor = Color.FromArgb(255, 192, 192);
                         TMR_Light.Enabled = true;
                         Data_Send();
@@ -206,7 +205,7 @@ namespace ISW_8082_3Tool
 
             }
 
-            catch (System.Exception Excep)
+            catch (Exception)
             {
             }
         }
@@ -215,15 +214,13 @@ namespace ISW_8082_3Tool
         /// Handles whole-set actions: receive all, send all, open or save a file, and restore
         /// defaults.
         /// </summary>
-        private void EncDecDefault_StatusBar_BTN_Click(object sender, System.EventArgs e)
+        private void EncDecDefault_StatusBar_BTN_Click(object sender, EventArgs e)
         {
-            Button btn = (System.Windows.Forms.Button)sender;
+            Button btn = (Button)sender;
             NowBtn = btn;
-            string n = btn.Name.ToString();
-
             try
             {
-                switch (n)
+                switch (btn.Name)
                 {
                     case "BTN_EncDec_AllRcv":
                         {
@@ -260,7 +257,7 @@ namespace ISW_8082_3Tool
                                         || (EncDec_Data.btHDCP_OnOff[3] >= 2)
                                         || (EncDec_Data.btHDCP_OnOff[4] >= 2)
                                         || (EncDec_Data.btHDCP_OnOff[5] >= 2))
-                                if ((System.Windows.Forms.MessageBox.Show("未設定の項目があります。\n送信するには全項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("未設定の項目があります。\n送信するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     // The break leaves the switch, so nothing is sent.
                                     break;
@@ -282,17 +279,17 @@ namespace ISW_8082_3Tool
                             // after earlier ones are fixed. File_Save runs only when every check
                             // passes.
                             if ((US_Data.btPj_use >= 2))
-                                if ((System.Windows.Forms.MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     break;
                                 }
                             if ((US_Data.btStandby >= 2))
-                                if ((System.Windows.Forms.MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     break;
                                 }
                             if ((US_Data.btOn_blink >= 2))
-                                if ((System.Windows.Forms.MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     break;
                                 }
@@ -300,24 +297,24 @@ namespace ISW_8082_3Tool
                             if ((((US_Data.btOption_link[0] >= 3) 
                                         || (US_Data.btOption_link[1] >= 3)) 
                                         || (US_Data.btKey_lock >= 2)))
-                                if ((System.Windows.Forms.MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     break;
                                 }
                             if ((((US_Data.btLast_mem[0] >= 2) 
                                         || (US_Data.btLast_mem[1] >= 2)) 
                                         || (US_Data.btLast_mem[2] >= 2)))
-                                if ((System.Windows.Forms.MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     break;
                                 }
                             if ((US_Data.btExt_power >= 3))
-                                if ((System.Windows.Forms.MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     break;
                                 }
                             if ((US_Data.btAll_vol_ei >= 2))
-                                if ((System.Windows.Forms.MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     break;
                                 }
@@ -327,12 +324,12 @@ namespace ISW_8082_3Tool
                                         || (US_Data.btOption_ctl1[3] >= 2) 
                                         || (US_Data.btOption_ctl1[4] >= 2) 
                                         || (US_Data.btOption_ctl1[5] >= 2))
-                                if ((System.Windows.Forms.MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     break;
                                 }
                             if ((US_Data.btOff_led >= 2))
-                                if ((System.Windows.Forms.MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     break;
                                 }
@@ -341,7 +338,7 @@ namespace ISW_8082_3Tool
                                         || (US_Data.btVol_ini[1, 0] >= 2) 
                                         || (US_Data.btVol_ini[1, 1] >= 2) 
                                         || (US_Data.btVol_ini[2, 0] >= 2))
-                                if ((System.Windows.Forms.MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     break;
                                 }
@@ -350,7 +347,7 @@ namespace ISW_8082_3Tool
                             if ((((US_Data.btVol_sel[0] >= 9) 
                                         || (US_Data.btVol_sel[1] >= 9)) 
                                         || (US_Data.btVol_sel[2] >= 9)))
-                                if ((System.Windows.Forms.MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     break;
                                 }
@@ -365,7 +362,7 @@ namespace ISW_8082_3Tool
                                         || (US_Data.btAudio_out_sel >= 2)
                                         || (US_Data.btAudio_out_ch >= 3)
                                         || (US_Data.bLog >= 3))
-                                if ((System.Windows.Forms.MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     break;
                                 }
@@ -402,7 +399,7 @@ namespace ISW_8082_3Tool
                                         || (EDID_Data.btEDID_sel[3] >= 17)
                                         || (EDID_Data.btEDID_sel[4] >= 17)
                                         || (EDID_Data.btEDID_sel[5] >= 17))
-                                if ((System.Windows.Forms.MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     break;
                                 }
@@ -412,21 +409,21 @@ namespace ISW_8082_3Tool
                             if ((US_Data.btVol_sel[0] == US_Data.btVol_sel[1]))
                                 if (((US_Data.btVol_sel[0] > 0) 
                                             && (US_Data.btVol_sel[1] > 0)))
-                                    if ((System.Windows.Forms.MessageBox.Show("ｱﾅﾛｸﾞ音声入力CH指定で同じCHが選ばれています。\n保存するにはそれぞれ異なるCHを設定してください。", "ｱﾅﾛｸﾞ音声入力CH指定", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                    if (MessageBox.Show("ｱﾅﾛｸﾞ音声入力CH指定で同じCHが選ばれています。\n保存するにはそれぞれ異なるCHを設定してください。", "ｱﾅﾛｸﾞ音声入力CH指定", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                     {
                                         break;
                                     }
                             if ((US_Data.btVol_sel[0] == US_Data.btVol_sel[2]))
                                 if (((US_Data.btVol_sel[0] > 0) 
                                             && (US_Data.btVol_sel[2] > 0)))
-                                    if ((System.Windows.Forms.MessageBox.Show("ｱﾅﾛｸﾞ音声入力CH指定で同じCHが選ばれています。\n保存するにはそれぞれ異なるCHを設定してください。", "ｱﾅﾛｸﾞ音声入力CH指定", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                    if (MessageBox.Show("ｱﾅﾛｸﾞ音声入力CH指定で同じCHが選ばれています。\n保存するにはそれぞれ異なるCHを設定してください。", "ｱﾅﾛｸﾞ音声入力CH指定", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                     {
                                         break;
                                     }
                             if ((US_Data.btVol_sel[1] == US_Data.btVol_sel[2]))
                                 if (((US_Data.btVol_sel[1] > 0) 
                                             && (US_Data.btVol_sel[2] > 0)))
-                                    if ((System.Windows.Forms.MessageBox.Show("ｱﾅﾛｸﾞ音声入力CH指定で同じCHが選ばれています。\n保存するにはそれぞれ異なるCHを設定してください。", "ｱﾅﾛｸﾞ音声入力CH指定", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                    if (MessageBox.Show("ｱﾅﾛｸﾞ音声入力CH指定で同じCHが選ばれています。\n保存するにはそれぞれ異なるCHを設定してください。", "ｱﾅﾛｸﾞ音声入力CH指定", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                     {
                                         break;
                                     }
@@ -437,7 +434,7 @@ namespace ISW_8082_3Tool
                                 if (((US_Data.btPj_ctl_mode[1] == 5) 
                                             || ((US_Data.btPj_ctl_mode[1] == 6) 
                                             || (US_Data.btPj_ctl_mode[1] == 7))))
-                                    if ((System.Windows.Forms.MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                    if (MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                     {
                                         break;
                                     }
@@ -445,7 +442,7 @@ namespace ISW_8082_3Tool
                                 if (((US_Data.btPj_ctl_mode[1] == 5) 
                                             || ((US_Data.btPj_ctl_mode[1] == 6) 
                                             || (US_Data.btPj_ctl_mode[1] == 7))))
-                                    if ((System.Windows.Forms.MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                    if (MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                     {
                                         break;
                                     }
@@ -456,7 +453,7 @@ namespace ISW_8082_3Tool
                                         || (US_Data.btPj_ctl_mode[1] == 7))) 
                                         && ((US_Data.btPj_ctl_mode[2] == 1) 
                                         || (US_Data.btPj_ctl_mode[2] == 3))))
-                                if ((System.Windows.Forms.MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                if (MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                 {
                                     break;
                                 }
@@ -469,7 +466,7 @@ namespace ISW_8082_3Tool
                                             || (US_Data.btPj_ctl_mode[1] == 7))))
                                             || ((US_Data.btPj_ctl_mode[2] == 1) 
                                             || (US_Data.btPj_ctl_mode[2] == 3))))
-                                    if ((System.Windows.Forms.MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                    if (MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                     {
                                         break;
                                     }
@@ -482,7 +479,7 @@ namespace ISW_8082_3Tool
                                             || ((US_Data.btPj_ctl_mode[1] == 5) 
                                             || ((US_Data.btPj_ctl_mode[1] == 6) 
                                             || (US_Data.btPj_ctl_mode[1] == 7)))))))
-                                    if ((System.Windows.Forms.MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                    if (MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                     {
                                         break;
                                     }
@@ -497,7 +494,7 @@ namespace ISW_8082_3Tool
                                             || (US_Data.btPj_ctl_mode[1] == 7))))))
                                             || ((US_Data.btPj_ctl_mode[2] == 1) 
                                             || (US_Data.btPj_ctl_mode[2] == 3))))
-                                    if ((System.Windows.Forms.MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                    if (MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                     {
                                         break;
                                     }
@@ -510,7 +507,7 @@ namespace ISW_8082_3Tool
                                             || (US_Data.btPj_ctl_mode[1] == 7))))))
                                             || ((US_Data.btPj_ctl_mode[2] == 1) 
                                             || (US_Data.btPj_ctl_mode[2] == 3))))
-                                    if ((System.Windows.Forms.MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) == System.Windows.Forms.DialogResult.OK))
+                                    if (MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", MessageBoxButtons.OK, MessageBoxIcon.Hand) == DialogResult.OK)
                                     {
                                         break;
                                     }
@@ -522,7 +519,7 @@ namespace ISW_8082_3Tool
                     // leaves all data untouched.
                     case "BTN_EncDec_Default":
                         {
-                            if ((System.Windows.Forms.MessageBox.Show("デフォルトの設定に戻します。よろしいですか？", "ISW-8082-3", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Exclamation) != System.Windows.Forms.DialogResult.OK))
+                            if ((MessageBox.Show("デフォルトの設定に戻します。よろしいですか？", "ISW-8082-3", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) != DialogResult.OK))
                             {
 
                             }
@@ -575,7 +572,7 @@ namespace ISW_8082_3Tool
                         }
                 }
             }
-            catch (System.Exception Excep)
+            catch (Exception)
             {
             }
         }
@@ -584,9 +581,9 @@ namespace ISW_8082_3Tool
         /// Each case flips one stored setting. Any value other than 0, including an unset value,
         /// becomes 0, so one click turns "No Data" into a valid setting.
         /// </summary>
-        private void BTN_EncDecDefault_Click(object sender, System.EventArgs e)
+        private void BTN_EncDecDefault_Click(object sender, EventArgs e)
         {
-            Button btn = (System.Windows.Forms.Button)sender;
+            Button btn = (Button)sender;
             try
             {
                 switch (btn.Name)

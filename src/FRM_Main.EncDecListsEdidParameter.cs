@@ -289,7 +289,7 @@ namespace ISW_8082_3Tool
                             EncDec_Data.btHDCP_mask >= 2 || EncDec_Data.btHDCP_retry >= 2 || EncDec_Data.btHDMI_av_out >= 5 || EncDec_Data.btSDI_out[0, 0] >= 3 || EncDec_Data.btSDI_out[1, 0] >= 3 || EncDec_Data.btLine_gain[0] >= 3 || EncDec_Data.btLine_gain[1] >= 3 || EncDec_Data.btSDI_av_out[0] >= 4 || EncDec_Data.btSDI_av_out[1] >= 4 || EncDec_Data.btOff_color >= 4 || EncDec_Data.btEDID_GetTime >= 6 || EncDec_Data.btHDCP_OnOff[0] >= 2 || EncDec_Data.btHDCP_OnOff[1] >= 2 || EncDec_Data.btHDCP_OnOff[2] >= 2 || EncDec_Data.btHDCP_OnOff[3] >= 2 || EncDec_Data.btHDCP_OnOff[4] >= 2 || EncDec_Data.btHDCP_OnOff[5] >= 2 ||
                             EDID_Data.btEDID_sel[0] >= 17 || EDID_Data.btEDID_sel[1] >= 17 || EDID_Data.btEDID_sel[2] >= 17 || EDID_Data.btEDID_sel[3] >= 17 || EDID_Data.btEDID_sel[4] >= 17 || EDID_Data.btEDID_sel[5] >= 17)
                         {
-                            if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error) == DialogResult.OK)
+                            if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Error) == DialogResult.OK)
                             {
                                 break;
 
@@ -301,7 +301,7 @@ namespace ISW_8082_3Tool
                         if (US_Data.btVol_sel[0] == US_Data.btVol_sel[1] && US_Data.btVol_sel[0] > 0 || US_Data.btVol_sel[0] == US_Data.btVol_sel[2] && US_Data.btVol_sel[0] > 0 ||
                             (US_Data.btVol_sel[1] == US_Data.btVol_sel[2] && US_Data.btVol_sel[1] > 0 && US_Data.btVol_sel[2] > 0))
                         {
-                            if (MessageBox.Show("ｱﾅﾛｸﾞ音声入力CH指定で同じCHが選ばれています。\n保存するにはそれぞれ異なるCHを設定してください。", "ｱﾅﾛｸﾞ音声入力CH指定", MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error) == DialogResult.OK)
+                            if (MessageBox.Show("ｱﾅﾛｸﾞ音声入力CH指定で同じCHが選ばれています。\n保存するにはそれぞれ異なるCHを設定してください。", "ｱﾅﾛｸﾞ音声入力CH指定", MessageBoxButtons.OK, MessageBoxIcon.Error) == DialogResult.OK)
                             {
                                 break;
 
@@ -319,7 +319,7 @@ namespace ISW_8082_3Tool
                             (US_Data.btPj_ctl_mode[0] == 7 && (US_Data.btPj_ctl_mode[1] == 1 || US_Data.btPj_ctl_mode[1] == 3 || US_Data.btPj_ctl_mode[1] == 4 || US_Data.btPj_ctl_mode[1] == 5 || US_Data.btPj_ctl_mode[1] == 6 || US_Data.btPj_ctl_mode[1] == 7 || US_Data.btPj_ctl_mode[2] == 1 || US_Data.btPj_ctl_mode[2] == 3)))
                         {
                             // The message says "send", but this check runs only on the save path.
-                            if (MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error) == DialogResult.OK)
+                            if (MessageBox.Show("外部接続機器制御で同じCHが選ばれています。\n送信するにはそれぞれ異なるCHを設定してください。", "外部接続機器制御", MessageBoxButtons.OK, MessageBoxIcon.Error) == DialogResult.OK)
                             {
                                 break;
 
@@ -351,7 +351,7 @@ namespace ISW_8082_3Tool
                 }
 
             }
-            catch (System.Exception)
+            catch (Exception)
             {
 
             }
@@ -450,7 +450,7 @@ namespace ISW_8082_3Tool
                         if (Set_Data.btvideo_select >= 2 || Set_Data.btauto_scan >= 2 || Set_Data.btscaler_on >= 2 || Set_Data.btscaler_asp >= 3 || Set_Data.btvol_input >= 2 || Set_Data.btresolution >= 32 || Set_Data.btscaler >= 16 || Set_Data.btHDMI_edid_write >= 8 || Set_Data.btVGA_edid_write >= 8 || bCheck == 1 || bCheck == 2)
                         {
                             bCheck = 0;
-                            if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error) == DialogResult.OK)
+                            if (MessageBox.Show("未設定の項目があります。\n保存するには全項目を設定してください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Error) == DialogResult.OK)
                             {
                                 break;
 
@@ -539,7 +539,7 @@ namespace ISW_8082_3Tool
                 }
 
             }
-            catch (System.Exception)
+            catch (Exception)
             {
 
             }
