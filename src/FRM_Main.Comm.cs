@@ -333,7 +333,7 @@ namespace ISW_8082_3Tool
             return ToHex(new byte[] { EDID_Data.btSel, EDID_Data.btEDID_sel[EDID_Data.btSel] }) + "\r";
         }
 
-        private static void Rd(string s, ref int n, byte[] a)
+        private static void ReadBytes(string s, ref int n, byte[] a)
         {
             for (int i = 0; i < a.Length; i++)
             {
@@ -341,7 +341,7 @@ namespace ISW_8082_3Tool
             }
         }
 
-        private static void Rd(string s, ref int n, byte[,] a)
+        private static void ReadBytes(string s, ref int n, byte[,] a)
         {
             for (int i = 0; i < a.GetLength(0); i++)
             {
@@ -357,20 +357,21 @@ namespace ISW_8082_3Tool
             UserData d = US_Data;
             int n = 0;
             string s = rcv_str;
-            d.btPj_use = (byte)s[n++]; Rd(s, ref n, d.btPj_ctl_mode); Rd(s, ref n, d.btLAN_ctl);
+            d.btPj_use = (byte)s[n++]; ReadBytes(s, ref n, d.btPj_ctl_mode); ReadBytes(s, ref n, d.btLAN_ctl);
             d.btLansu = (byte)s[n++]; d.btLAN_kind = (byte)s[n++]; d.btSousa_mode = (byte)s[n++]; d.btStandby = (byte)s[n++];
             d.btPower_link = (byte)s[n++]; d.btOff = (byte)s[n++]; d.btPwrcon_timing = (byte)s[n++]; d.btPj_off_mode = (byte)s[n++];
             d.btOn_blink = (byte)s[n++]; d.btInchg_link = (byte)s[n++];
-            Rd(s, ref n, d.btOption_link); d.btKey_lock = (byte)s[n++]; Rd(s, ref n, d.btLast_mem); Rd(s, ref n, d.btIni_ch);
+            ReadBytes(s, ref n, d.btOption_link); d.btKey_lock = (byte)s[n++]; ReadBytes(s, ref n, d.btLast_mem); ReadBytes(s, ref n, d.btIni_ch);
             d.btExt_power = (byte)s[n++]; d.btStandby_led = (byte)s[n++]; d.btAll_vol_ei = (byte)s[n++];
-            Rd(s, ref n, d.btOption_ctl1); Rd(s, ref n, d.btSaisho_chg); d.btOff_led = (byte)s[n++]; Rd(s, ref n, d.btEnc_Lock);
-            Rd(s, ref n, d.btEnc_sel_ini); Rd(s, ref n, d.btVol_ini); Rd(s, ref n, d.btVol); Rd(s, ref n, d.btVol_sel); Rd(s, ref n, d.btPj_cmd);
+            ReadBytes(s, ref n, d.btOption_ctl1); ReadBytes(s, ref n, d.btSaisho_chg); d.btOff_led = (byte)s[n++]; ReadBytes(s, ref n, d.btEnc_Lock);
+            ReadBytes(s, ref n, d.btEnc_sel_ini); ReadBytes(s, ref n, d.btVol_ini); ReadBytes(s, ref n, d.btVol); ReadBytes(s, ref n, d.btVol_sel);
+            ReadBytes(s, ref n, d.btPj_cmd);
             d.btCh_link = (byte)s[n++]; d.btPower_dly = (byte)s[n++]; d.btPj_on_mode = (byte)s[n++]; d.btVol_mode = (byte)s[n++];
             d.btCB_key = (byte)s[n++]; d.btAudio_out_sel = (byte)s[n++]; d.btAudio_out_ch = (byte)s[n++];
-            Rd(s, ref n, d.btIn_chg_auto); Rd(s, ref n, d.btAuto_ch);
+            ReadBytes(s, ref n, d.btIn_chg_auto); ReadBytes(s, ref n, d.btAuto_ch);
             d.bLog = (byte)s[n++]; d.btVol_main_ch_lock = (byte)s[n++]; d.btVol_main_ch = (byte)s[n++]; d.btVol_line_ch_lock = (byte)s[n++];
             d.btVol_line_ch = (byte)s[n++];
-            Rd(s, ref n, d.btOff_wait); d.bOff_set = (byte)s[n++]; Rd(s, ref n, d.btAna_oto_mode);
+            ReadBytes(s, ref n, d.btOff_wait); d.bOff_set = (byte)s[n++]; ReadBytes(s, ref n, d.btAna_oto_mode);
         }
 
         private void SetRcvData_EncDec(string rcv_str)
@@ -380,20 +381,20 @@ namespace ISW_8082_3Tool
             string s = rcv_str;
             d.btOut_size = (byte)s[n++]; d.btOut_format = (byte)s[n++]; d.btScl_aspct = (byte)s[n++]; d.btHDCP_kind = (byte)s[n++];
             d.btHDCP_mask = (byte)s[n++]; d.btHDCP_retry = (byte)s[n++]; d.btHDMIOUT_SELECT = (byte)s[n++]; d.btHDMI_av_out = (byte)s[n++];
-            Rd(s, ref n, d.btOver_scan); Rd(s, ref n, d.btHDCP_OnOff); Rd(s, ref n, d.btSDI_out); Rd(s, ref n, d.btLine_gain);
-            Rd(s, ref n, d.btSDI_av_out);
+            ReadBytes(s, ref n, d.btOver_scan); ReadBytes(s, ref n, d.btHDCP_OnOff); ReadBytes(s, ref n, d.btSDI_out); ReadBytes(s, ref n, d.btLine_gain);
+            ReadBytes(s, ref n, d.btSDI_av_out);
             d.btOff_color = (byte)s[n++]; d.btEDID_GetTime = (byte)s[n++]; d.btOut_format_adjust = (byte)s[n++];
             d.btOut_size_adjust = (byte)s[n++]; d.btOver_scan_adjust = (byte)s[n++]; d.btScl_out_adjust = (byte)s[n++];
             d.btScling_adjust = (byte)s[n++]; d.btScl_size_adjust = (byte)s[n++]; d.btScl_aspct_adjust = (byte)s[n++];
             d.btAuto_input_size_adjust = (byte)s[n++]; d.btSlt_Input_adjust = (byte)s[n++]; d.btS_NO_adjust = (byte)s[n++];
             d.btVGA_Select = (byte)s[n++];
-            Rd(s, ref n, d.btVol);
+            ReadBytes(s, ref n, d.btVol);
         }
 
         private void SetRcvData_EDID(string rcv_str)
         {
             int n = 0;
-            Rd(rcv_str, ref n, EDID_Data.btEDID_sel);
+            ReadBytes(rcv_str, ref n, EDID_Data.btEDID_sel);
         }
 
         private void SetRcvData_PJ(string rcv_str)
@@ -419,10 +420,10 @@ namespace ISW_8082_3Tool
             d.bttra_no = (byte)s[n++]; d.bttracking = (byte)s[n++]; d.btscreen_no = (byte)s[n++]; d.btscreen_position = (byte)s[n++];
             if (s.Length > n)
             {
-                for (int i = 0; i < 32; i++)
+                for (int i = 0; i < d.trckng_kobetsu.Length; i++)
                 {
                     d.trckng_kobetsu[i] = s[n + i];
-                    d.scrn_pston_kobetsu[i] = s[n + 32 + i];
+                    d.scrn_pston_kobetsu[i] = s[n + d.trckng_kobetsu.Length + i];
                 }
             }
         }

@@ -393,7 +393,7 @@ namespace ISW_8082_3Tool
         {
             // The sender cast throws InvalidCastException outside the try if the handler is wired
             // to a control that is not a Button.
-            Button cb = (Button)sender;
+            Button btn = (Button)sender;
             try {
                 UserDataSet();
             }
@@ -409,10 +409,10 @@ namespace ISW_8082_3Tool
         /// <param name="e"></param>
         private void BTN_EncDecAdjust_Click(object sender, EventArgs e)
         {
-            Button cb = (Button)sender;
+            Button btn = (Button)sender;
             try
             {
-                switch (cb.Name)
+                switch (btn.Name)
                 {
                     // Two-state toggle: 0 becomes 1, and any other value becomes 0.
                     case "BTN_Out_format_adjust":   //出力ビデオフォーマット 固定調整

@@ -36,7 +36,7 @@ namespace ISW_8082_3Tool
         {
             trckng_kobetsu = new int[32];
             scrn_pston_kobetsu = new int[32];
-            for (int i = 0; i < 32; i++)
+            for (int i = 0; i < trckng_kobetsu.Length; i++)
             {
                 trckng_kobetsu[i] = 256;
                 scrn_pston_kobetsu[i] = 256;
