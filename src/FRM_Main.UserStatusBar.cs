@@ -218,7 +218,7 @@ namespace ISW_8082_3Tool
                         if (TMR_Light.Enabled != true)
                         {
                             TMR_Light.Enabled = false;
-                            BtnNow = (Button)sender;
+                            BtnNow = MyButton;
                             // The pale red tint marks the pressed button while the timer runs.
                             // BtnNow keeps a reference to that button.
                             BtnNow.BackColor = Color.FromArgb(255, 192, 192);
@@ -233,7 +233,7 @@ namespace ISW_8082_3Tool
                         if (TMR_Light.Enabled != true)
                         {
                             TMR_Light.Enabled = false;
-                            BtnNow = (Button)sender;
+                            BtnNow = MyButton;
                             BtnNow.BackColor = Color.FromArgb(255, 192, 192);
                             TMR_Light.Enabled = true;
                             Data_Send();
@@ -245,7 +245,7 @@ namespace ISW_8082_3Tool
                         if (TMR_Light.Enabled != true)
                         {
                             TMR_Light.Enabled = false;
-                            BtnNow = (Button)sender;
+                            BtnNow = MyButton;
                             BtnNow.BackColor = Color.FromArgb(255, 192, 192);
                             TMR_Light.Enabled = true;
                             Data_Send();
@@ -257,7 +257,7 @@ namespace ISW_8082_3Tool
                         if (TMR_Light.Enabled != true)
                         {
                             TMR_Light.Enabled = false;
-                            BtnNow = (Button)sender;
+                            BtnNow = MyButton;
                             BtnNow.BackColor = Color.FromArgb(255, 192, 192);
                             TMR_Light.Enabled = true;
                             Data_Send();
@@ -269,7 +269,7 @@ namespace ISW_8082_3Tool
                         if (TMR_Light.Enabled != true)
                         {
                             TMR_Light.Enabled = false;
-                            BtnNow = (Button)sender;
+                            BtnNow = MyButton;
                             BtnNow.BackColor = Color.FromArgb(255, 192, 192);
                             TMR_Light.Enabled = true;
                             Data_Send();
@@ -281,7 +281,7 @@ namespace ISW_8082_3Tool
                         if (TMR_Light.Enabled != true)
                         {
                             TMR_Light.Enabled = false;
-                            BtnNow = (Button)sender;
+                            BtnNow = MyButton;
                             BtnNow.BackColor = Color.FromArgb(255, 192, 192);
                             TMR_Light.Enabled = true;
                             Data_Send();
